@@ -8,10 +8,76 @@ using System.Data.SqlClient;
 using System.Web.SessionState;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Http;
+using GeneXus.Http.Server;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
    public partial class int_postventadetallewwexportcsv : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {
+      public int_postventadetallewwexportcsv( )
+      {
+         context = new GxContext();
+         IsMain = true;
+      }
+
+      public override void webExecute( )
+      {
+         initialize();
+         executePrivate();
+      }
+
+      void executePrivate( )
+      {
+         S111 ();
+         if ( returnInSub )
+         {
+            this.cleanup();
+            if (true) return;
+         }
+         S201 ();
+         if ( returnInSub )
+         {
+            this.cleanup();
+            if (true) return;
+         }
+         S141 ();
+         if ( returnInSub )
+         {
+            this.cleanup();
+            if (true) return;
+         }
+         S161 ();
+         if ( returnInSub )
+         {
+            this.cleanup();
+            if (true) return;
+         }
+         S191 ();
+         if ( returnInSub )
+         {
+            this.cleanup();
+            if (true) return;
+         }
+         this.cleanup();
+      }
+
+      protected void S111( )
+      {
+         /* 'OPENFILE' Routine */
+         returnInSub = false;
+         AV12Filename = "INT_POSTVENTADETALLEWWExportCSV.csv";
+         AV11TextFile.Source = AV12Filename;
+         AV11TextFile.OpenWrite();
+         S121 ();
+         if ( returnInSub )
+         {
+            returnInSub = true;
+            if (true) return;
+         }
+      }
+
       /// <summary>
       /// Copies up to three dynamic filters from the saved grid state into per-slot variables
       /// (suffix 1, 2 and 3) for the export query. Each slot has its own selector, operator and
@@ -514,5 +580,690 @@ namespace GeneXus.Programs
             }
          }
       }
+
+      protected void S161( )
+      {
+         /* 'WRITEDATA' Routine */
+         returnInSub = false;
+         pr_default.dynParam(0, new Object[] {" ORDER BY tbCountry, CCSGrupoID, CCSCodigo, INT_Agente, INT_TipoDocto, INT_Numero, INT_ALL_Linea"});
+         /* Using cursor P00BI2 */
+         pr_default.execute(0, new Object[] {});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A1tbCountry = P00BI2_A1tbCountry[0];
+            A994INT_UploadHora = P00BI2_A994INT_UploadHora[0];
+            A993INT_UploadFecha = P00BI2_A993INT_UploadFecha[0];
+            A437INT_OT_FechaCierre = P00BI2_A437INT_OT_FechaCierre[0];
+            A433INT_FechaCreacion = P00BI2_A433INT_FechaCreacion[0];
+            A959INT_ALL_Mecanico = P00BI2_A959INT_ALL_Mecanico[0];
+            A958INT_ALL_Asesor = P00BI2_A958INT_ALL_Asesor[0];
+            A957INT_ALL_Servicio = P00BI2_A957INT_ALL_Servicio[0];
+            A956INT_ALL_TipoRepuesto = P00BI2_A956INT_ALL_TipoRepuesto[0];
+            A955INT_ALL_Total = P00BI2_A955INT_ALL_Total[0];
+            A954INT_ALL_Descuento = P00BI2_A954INT_ALL_Descuento[0];
+            A953INT_ALL_Precio = P00BI2_A953INT_ALL_Precio[0];
+            A952INT_ALL_Cantidad = P00BI2_A952INT_ALL_Cantidad[0];
+            A951INT_ALL_Descripcion = P00BI2_A951INT_ALL_Descripcion[0];
+            A950INT_ALL_Codigo = P00BI2_A950INT_ALL_Codigo[0];
+            A944INT_ALL_Linea = P00BI2_A944INT_ALL_Linea[0];
+            A419INT_NombreEmpresa = P00BI2_A419INT_NombreEmpresa[0];
+            A418INT_Apellidos = P00BI2_A418INT_Apellidos[0];
+            A546INT_ClienteNORA = P00BI2_A546INT_ClienteNORA[0];
+            A417INT_Nombres = P00BI2_A417INT_Nombres[0];
+            A962INT_CCSEmpresa = P00BI2_A962INT_CCSEmpresa[0];
+            A960INT_CCSNombre = P00BI2_A960INT_CCSNombre[0];
+            A545INT_Rut = P00BI2_A545INT_Rut[0];
+            A416INT_Numero = P00BI2_A416INT_Numero[0];
+            A544INT_TipoDocto = P00BI2_A544INT_TipoDocto[0];
+            A968INT_Agente = P00BI2_A968INT_Agente[0];
+            A3CCSCodigo = P00BI2_A3CCSCodigo[0];
+            A2CCSGrupoID = P00BI2_A2CCSGrupoID[0];
+            AV15TextFileLine = "";
+            AV192GXV2 = 1;
+            while ( AV192GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
+            {
+               AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV192GXV2));
+               if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
+               {
+                  if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "tbCountry") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A1tbCountry), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSGrupoID") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A2CCSGrupoID), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSCodigo") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( (decimal)(A3CCSCodigo), 10, 0);
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Agente") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( (decimal)(A968INT_Agente), 10, 0);
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TipoDocto") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A544INT_TipoDocto), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Numero") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A416INT_Numero), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Rut") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A545INT_Rut), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CCSNombre") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A960INT_CCSNombre), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CCSEmpresa") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A962INT_CCSEmpresa), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Nombres") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A417INT_Nombres), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ClienteNORA") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A546INT_ClienteNORA), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Apellidos") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A418INT_Apellidos), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_NombreEmpresa") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A419INT_NombreEmpresa), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Linea") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( (decimal)(A944INT_ALL_Linea), 4, 0);
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Codigo") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A950INT_ALL_Codigo), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Descripcion") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A951INT_ALL_Descripcion), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Cantidad") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A952INT_ALL_Cantidad, 17, 2);
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Precio") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A953INT_ALL_Precio, 17, 2);
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Descuento") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A954INT_ALL_Descuento, 17, 2);
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Total") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A955INT_ALL_Total, 17, 2);
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_TipoRepuesto") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A956INT_ALL_TipoRepuesto), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Servicio") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A957INT_ALL_Servicio), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Asesor") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A958INT_ALL_Asesor), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Mecanico") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A959INT_ALL_Mecanico), ";", ",");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_FechaCreacion") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + context.localUtil.DToC( A433INT_FechaCreacion, 2, "/");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_OT_FechaCierre") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + context.localUtil.DToC( A437INT_OT_FechaCierre, 2, "/");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_UploadFecha") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + context.localUtil.DToC( A993INT_UploadFecha, 2, "/");
+                  }
+                  else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_UploadHora") == 0 )
+                  {
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A994INT_UploadHora), ";", ",");
+                  }
+               }
+               AV192GXV2 = (int)(AV192GXV2+1);
+            }
+            S172 ();
+            if ( returnInSub )
+            {
+               pr_default.close(0);
+               returnInSub = true;
+               if (true) return;
+            }
+            AV11TextFile.WriteLine(StringUtil.Substring( AV15TextFileLine, 2, -1));
+            S182 ();
+            if ( returnInSub )
+            {
+               pr_default.close(0);
+               returnInSub = true;
+               if (true) return;
+            }
+            pr_default.readNext(0);
+         }
+         pr_default.close(0);
+      }
+
+      private short AV29OrderedBy ;
+      private short AV32DynamicFiltersOperator1 ;
+      private short AV40DynamicFiltersOperator2 ;
+      private short AV48DynamicFiltersOperator3 ;
+      private short AV71INT_ALL_Linea1 ;
+      private short AV90INT_ALL_Linea2 ;
+      private short AV109INT_ALL_Linea3 ;
+      private short AV146TFINT_ALL_Linea ;
+      private short AV147TFINT_ALL_Linea_To ;
+      private short A944INT_ALL_Linea ;
+      private int A3CCSCodigo ;
+      private int AV34CCSCodigo1 ;
+      private int AV35INT_Agente1 ;
+      private int AV42CCSCodigo2 ;
+      private int AV43INT_Agente2 ;
+      private int AV50CCSCodigo3 ;
+      private int AV51INT_Agente3 ;
+      private int AV124TFCCSCodigo ;
+      private int AV125TFCCSCodigo_To ;
+      private int AV126TFINT_Agente ;
+      private int AV127TFINT_Agente_To ;
+      private int AV191GXV1 ;
+      private int AV192GXV2 ;
+      private int AV348GXV3 ;
+      private int A968INT_Agente ;
+      private decimal AV74INT_ALL_Cantidad1 ;
+      private decimal AV75INT_ALL_Precio1 ;
+      private decimal AV76INT_ALL_Descuento1 ;
+      private decimal AV77INT_ALL_Total1 ;
+      private decimal AV93INT_ALL_Cantidad2 ;
+      private decimal AV94INT_ALL_Precio2 ;
+      private decimal AV95INT_ALL_Descuento2 ;
+      private decimal AV96INT_ALL_Total2 ;
+      private decimal AV112INT_ALL_Cantidad3 ;
+      private decimal AV113INT_ALL_Precio3 ;
+      private decimal AV114INT_ALL_Descuento3 ;
+      private decimal AV115INT_ALL_Total3 ;
+      private decimal AV152TFINT_ALL_Cantidad ;
+      private decimal AV153TFINT_ALL_Cantidad_To ;
+      private decimal AV154TFINT_ALL_Precio ;
+      private decimal AV155TFINT_ALL_Precio_To ;
+      private decimal AV156TFINT_ALL_Descuento ;
+      private decimal AV157TFINT_ALL_Descuento_To ;
+      private decimal AV158TFINT_ALL_Total ;
+      private decimal AV159TFINT_ALL_Total_To ;
+      private decimal A952INT_ALL_Cantidad ;
+      private decimal A953INT_ALL_Precio ;
+      private decimal A954INT_ALL_Descuento ;
+      private decimal A955INT_ALL_Total ;
+      private string GXKey ;
+      private string gxfirstwebparm ;
+      private string scmdbuf ;
+      private string A1tbCountry ;
+      private string A2CCSGrupoID ;
+      private string GXt_char2 ;
+      private string AV12Filename ;
+      private string AV13ErrorMessage ;
+      private string AV15TextFileLine ;
+      private string AV19ColumnsSelectorXML ;
+      private string AV21UserCustomValue ;
+      private string AV31DynamicFiltersSelector1 ;
+      private string AV33CCSGrupoID1 ;
+      private string AV39DynamicFiltersSelector2 ;
+      private string AV41CCSGrupoID2 ;
+      private string AV47DynamicFiltersSelector3 ;
+      private string AV49CCSGrupoID3 ;
+      private string AV60INT_Numero1 ;
+      private string AV61INT_Numero2 ;
+      private string AV62INT_Numero3 ;
+      private string AV63INT_TipoDocto1 ;
+      private string AV64INT_Rut1 ;
+      private string AV65INT_CCSNombre1 ;
+      private string AV66INT_CCSEmpresa1 ;
+      private string AV67INT_Nombres1 ;
+      private string AV68INT_ClienteNORA1 ;
+      private string AV69INT_Apellidos1 ;
+      private string AV70INT_NombreEmpresa1 ;
+      private string AV72INT_ALL_Codigo1 ;
+      private string AV73INT_ALL_Descripcion1 ;
+      private string AV78INT_ALL_TipoRepuesto1 ;
+      private string AV79INT_ALL_Servicio1 ;
+      private string AV80INT_ALL_Asesor1 ;
+      private string AV81INT_ALL_Mecanico1 ;
+      private string AV82INT_TipoDocto2 ;
+      private string AV83INT_Rut2 ;
+      private string AV84INT_CCSNombre2 ;
+      private string AV85INT_CCSEmpresa2 ;
+      private string AV86INT_Nombres2 ;
+      private string AV87INT_ClienteNORA2 ;
+      private string AV88INT_Apellidos2 ;
+      private string AV89INT_NombreEmpresa2 ;
+      private string AV91INT_ALL_Codigo2 ;
+      private string AV92INT_ALL_Descripcion2 ;
+      private string AV97INT_ALL_TipoRepuesto2 ;
+      private string AV98INT_ALL_Servicio2 ;
+      private string AV99INT_ALL_Asesor2 ;
+      private string AV100INT_ALL_Mecanico2 ;
+      private string AV101INT_TipoDocto3 ;
+      private string AV102INT_Rut3 ;
+      private string AV103INT_CCSNombre3 ;
+      private string AV104INT_CCSEmpresa3 ;
+      private string AV105INT_Nombres3 ;
+      private string AV106INT_ClienteNORA3 ;
+      private string AV107INT_Apellidos3 ;
+      private string AV108INT_NombreEmpresa3 ;
+      private string AV110INT_ALL_Codigo3 ;
+      private string AV111INT_ALL_Descripcion3 ;
+      private string AV116INT_ALL_TipoRepuesto3 ;
+      private string AV117INT_ALL_Servicio3 ;
+      private string AV118INT_ALL_Asesor3 ;
+      private string AV119INT_ALL_Mecanico3 ;
+      private string AV120TFtbCountry ;
+      private string AV121TFtbCountry_Sel ;
+      private string AV122TFCCSGrupoID ;
+      private string AV123TFCCSGrupoID_Sel ;
+      private string AV128TFINT_TipoDocto ;
+      private string AV129TFINT_TipoDocto_Sel ;
+      private string AV130TFINT_Numero ;
+      private string AV131TFINT_Numero_Sel ;
+      private string AV132TFINT_Rut ;
+      private string AV133TFINT_Rut_Sel ;
+      private string AV134TFINT_CCSNombre ;
+      private string AV135TFINT_CCSNombre_Sel ;
+      private string AV136TFINT_CCSEmpresa ;
+      private string AV137TFINT_CCSEmpresa_Sel ;
+      private string AV138TFINT_Nombres ;
+      private string AV139TFINT_Nombres_Sel ;
+      private string AV140TFINT_ClienteNORA ;
+      private string AV141TFINT_ClienteNORA_Sel ;
+      private string AV142TFINT_Apellidos ;
+      private string AV143TFINT_Apellidos_Sel ;
+      private string AV144TFINT_NombreEmpresa ;
+      private string AV145TFINT_NombreEmpresa_Sel ;
+      private string AV148TFINT_ALL_Codigo ;
+      private string AV149TFINT_ALL_Codigo_Sel ;
+      private string AV150TFINT_ALL_Descripcion ;
+      private string AV151TFINT_ALL_Descripcion_Sel ;
+      private string AV160TFINT_ALL_TipoRepuesto ;
+      private string AV161TFINT_ALL_TipoRepuesto_Sel ;
+      private string AV162TFINT_ALL_Servicio ;
+      private string AV163TFINT_ALL_Servicio_Sel ;
+      private string AV164TFINT_ALL_Asesor ;
+      private string AV165TFINT_ALL_Asesor_Sel ;
+      private string AV166TFINT_ALL_Mecanico ;
+      private string AV167TFINT_ALL_Mecanico_Sel ;
+      private string AV172TFINT_UploadHora ;
+      private string AV173TFINT_UploadHora_Sel ;
+      private string AV178INT_UploadHora1 ;
+      private string AV183INT_UploadHora2 ;
+      private string AV188INT_UploadHora3 ;
+      private string AV193Int_postventadetallewwds_1_dynamicfiltersselector1 ;
+      private string AV195Int_postventadetallewwds_3_ccsgrupoid1 ;
+      private string lV195Int_postventadetallewwds_3_ccsgrupoid1 ;
+      private string AV198Int_postventadetallewwds_6_int_tipodocto1 ;
+      private string lV198Int_postventadetallewwds_6_int_tipodocto1 ;
+      private string AV199Int_postventadetallewwds_7_int_numero1 ;
+      private string lV199Int_postventadetallewwds_7_int_numero1 ;
+      private string AV200Int_postventadetallewwds_8_int_rut1 ;
+      private string lV200Int_postventadetallewwds_8_int_rut1 ;
+      private string AV201Int_postventadetallewwds_9_int_ccsnombre1 ;
+      private string lV201Int_postventadetallewwds_9_int_ccsnombre1 ;
+      private string AV202Int_postventadetallewwds_10_int_ccsempresa1 ;
+      private string lV202Int_postventadetallewwds_10_int_ccsempresa1 ;
+      private string AV203Int_postventadetallewwds_11_int_nombres1 ;
+      private string lV203Int_postventadetallewwds_11_int_nombres1 ;
+      private string AV204Int_postventadetallewwds_12_int_clientenora1 ;
+      private string lV204Int_postventadetallewwds_12_int_clientenora1 ;
+      private string AV205Int_postventadetallewwds_13_int_apellidos1 ;
+      private string lV205Int_postventadetallewwds_13_int_apellidos1 ;
+      private string AV206Int_postventadetallewwds_14_int_nombreempresa1 ;
+      private string lV206Int_postventadetallewwds_14_int_nombreempresa1 ;
+      private string AV208Int_postventadetallewwds_16_int_all_codigo1 ;
+      private string lV208Int_postventadetallewwds_16_int_all_codigo1 ;
+      private string AV209Int_postventadetallewwds_17_int_all_descripcion1 ;
+      private string lV209Int_postventadetallewwds_17_int_all_descripcion1 ;
+      private string AV214Int_postventadetallewwds_22_int_all_tiporepuesto1 ;
+      private string lV214Int_postventadetallewwds_22_int_all_tiporepuesto1 ;
+      private string AV215Int_postventadetallewwds_23_int_all_servicio1 ;
+      private string lV215Int_postventadetallewwds_23_int_all_servicio1 ;
+      private string AV216Int_postventadetallewwds_24_int_all_asesor1 ;
+      private string lV216Int_postventadetallewwds_24_int_all_asesor1 ;
+      private string AV217Int_postventadetallewwds_25_int_all_mecanico1 ;
+      private string lV217Int_postventadetallewwds_25_int_all_mecanico1 ;
+      private string AV224Int_postventadetallewwds_32_int_uploadhora1 ;
+      private string lV224Int_postventadetallewwds_32_int_uploadhora1 ;
+      private string AV226Int_postventadetallewwds_34_dynamicfiltersselector2 ;
+      private string AV228Int_postventadetallewwds_36_ccsgrupoid2 ;
+      private string lV228Int_postventadetallewwds_36_ccsgrupoid2 ;
+      private string AV231Int_postventadetallewwds_39_int_tipodocto2 ;
+      private string lV231Int_postventadetallewwds_39_int_tipodocto2 ;
+      private string AV232Int_postventadetallewwds_40_int_numero2 ;
+      private string lV232Int_postventadetallewwds_40_int_numero2 ;
+      private string AV233Int_postventadetallewwds_41_int_rut2 ;
+      private string lV233Int_postventadetallewwds_41_int_rut2 ;
+      private string AV234Int_postventadetallewwds_42_int_ccsnombre2 ;
+      private string lV234Int_postventadetallewwds_42_int_ccsnombre2 ;
+      private string AV235Int_postventadetallewwds_43_int_ccsempresa2 ;
+      private string lV235Int_postventadetallewwds_43_int_ccsempresa2 ;
+      private string AV236Int_postventadetallewwds_44_int_nombres2 ;
+      private string lV236Int_postventadetallewwds_44_int_nombres2 ;
+      private string AV237Int_postventadetallewwds_45_int_clientenora2 ;
+      private string lV237Int_postventadetallewwds_45_int_clientenora2 ;
+      private string AV238Int_postventadetallewwds_46_int_apellidos2 ;
+      private string lV238Int_postventadetallewwds_46_int_apellidos2 ;
+      private string AV239Int_postventadetallewwds_47_int_nombreempresa2 ;
+      private string lV239Int_postventadetallewwds_47_int_nombreempresa2 ;
+      private string AV241Int_postventadetallewwds_49_int_all_codigo2 ;
+      private string lV241Int_postventadetallewwds_49_int_all_codigo2 ;
+      private string AV242Int_postventadetallewwds_50_int_all_descripcion2 ;
+      private string lV242Int_postventadetallewwds_50_int_all_descripcion2 ;
+      private string AV247Int_postventadetallewwds_55_int_all_tiporepuesto2 ;
+      private string lV247Int_postventadetallewwds_55_int_all_tiporepuesto2 ;
+      private string AV248Int_postventadetallewwds_56_int_all_servicio2 ;
+      private string lV248Int_postventadetallewwds_56_int_all_servicio2 ;
+      private string AV249Int_postventadetallewwds_57_int_all_asesor2 ;
+      private string lV249Int_postventadetallewwds_57_int_all_asesor2 ;
+      private string AV250Int_postventadetallewwds_58_int_all_mecanico2 ;
+      private string lV250Int_postventadetallewwds_58_int_all_mecanico2 ;
+      private string AV257Int_postventadetallewwds_65_int_uploadhora2 ;
+      private string lV257Int_postventadetallewwds_65_int_uploadhora2 ;
+      private string AV259Int_postventadetallewwds_67_dynamicfiltersselector3 ;
+      private string AV261Int_postventadetallewwds_69_ccsgrupoid3 ;
+      private string lV261Int_postventadetallewwds_69_ccsgrupoid3 ;
+      private string AV264Int_postventadetallewwds_72_int_tipodocto3 ;
+      private string lV264Int_postventadetallewwds_72_int_tipodocto3 ;
+      private string AV265Int_postventadetallewwds_73_int_numero3 ;
+      private string lV265Int_postventadetallewwds_73_int_numero3 ;
+      private string AV266Int_postventadetallewwds_74_int_rut3 ;
+      private string lV266Int_postventadetallewwds_74_int_rut3 ;
+      private string AV267Int_postventadetallewwds_75_int_ccsnombre3 ;
+      private string lV267Int_postventadetallewwds_75_int_ccsnombre3 ;
+      private string AV268Int_postventadetallewwds_76_int_ccsempresa3 ;
+      private string lV268Int_postventadetallewwds_76_int_ccsempresa3 ;
+      private string AV269Int_postventadetallewwds_77_int_nombres3 ;
+      private string lV269Int_postventadetallewwds_77_int_nombres3 ;
+      private string AV270Int_postventadetallewwds_78_int_clientenora3 ;
+      private string lV270Int_postventadetallewwds_78_int_clientenora3 ;
+      private string AV271Int_postventadetallewwds_79_int_apellidos3 ;
+      private string lV271Int_postventadetallewwds_79_int_apellidos3 ;
+      private string AV272Int_postventadetallewwds_80_int_nombreempresa3 ;
+      private string lV272Int_postventadetallewwds_80_int_nombreempresa3 ;
+      private string AV274Int_postventadetallewwds_82_int_all_codigo3 ;
+      private string lV274Int_postventadetallewwds_82_int_all_codigo3 ;
+      private string AV275Int_postventadetallewwds_83_int_all_descripcion3 ;
+      private string lV275Int_postventadetallewwds_83_int_all_descripcion3 ;
+      private string AV280Int_postventadetallewwds_88_int_all_tiporepuesto3 ;
+      private string lV280Int_postventadetallewwds_88_int_all_tiporepuesto3 ;
+      private string AV281Int_postventadetallewwds_89_int_all_servicio3 ;
+      private string lV281Int_postventadetallewwds_89_int_all_servicio3 ;
+      private string AV282Int_postventadetallewwds_90_int_all_asesor3 ;
+      private string lV282Int_postventadetallewwds_90_int_all_asesor3 ;
+      private string AV283Int_postventadetallewwds_91_int_all_mecanico3 ;
+      private string lV283Int_postventadetallewwds_91_int_all_mecanico3 ;
+      private string AV290Int_postventadetallewwds_98_int_uploadhora3 ;
+      private string lV290Int_postventadetallewwds_98_int_uploadhora3 ;
+      private string AV291Int_postventadetallewwds_99_tftbcountry ;
+      private string lV291Int_postventadetallewwds_99_tftbcountry ;
+      private string AV292Int_postventadetallewwds_100_tftbcountry_sel ;
+      private string AV293Int_postventadetallewwds_101_tfccsgrupoid ;
+      private string lV293Int_postventadetallewwds_101_tfccsgrupoid ;
+      private string AV294Int_postventadetallewwds_102_tfccsgrupoid_sel ;
+      private string AV299Int_postventadetallewwds_107_tfint_tipodocto ;
+      private string lV299Int_postventadetallewwds_107_tfint_tipodocto ;
+      private string AV300Int_postventadetallewwds_108_tfint_tipodocto_sel ;
+      private string AV301Int_postventadetallewwds_109_tfint_numero ;
+      private string lV301Int_postventadetallewwds_109_tfint_numero ;
+      private string AV302Int_postventadetallewwds_110_tfint_numero_sel ;
+      private string AV303Int_postventadetallewwds_111_tfint_rut ;
+      private string lV303Int_postventadetallewwds_111_tfint_rut ;
+      private string AV304Int_postventadetallewwds_112_tfint_rut_sel ;
+      private string AV305Int_postventadetallewwds_113_tfint_ccsnombre ;
+      private string lV305Int_postventadetallewwds_113_tfint_ccsnombre ;
+      private string AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel ;
+      private string AV307Int_postventadetallewwds_115_tfint_ccsempresa ;
+      private string lV307Int_postventadetallewwds_115_tfint_ccsempresa ;
+      private string AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel ;
+      private string AV309Int_postventadetallewwds_117_tfint_nombres ;
+      private string lV309Int_postventadetallewwds_117_tfint_nombres ;
+      private string AV310Int_postventadetallewwds_118_tfint_nombres_sel ;
+      private string AV311Int_postventadetallewwds_119_tfint_clientenora ;
+      private string lV311Int_postventadetallewwds_119_tfint_clientenora ;
+      private string AV312Int_postventadetallewwds_120_tfint_clientenora_sel ;
+      private string AV313Int_postventadetallewwds_121_tfint_apellidos ;
+      private string lV313Int_postventadetallewwds_121_tfint_apellidos ;
+      private string AV314Int_postventadetallewwds_122_tfint_apellidos_sel ;
+      private string AV315Int_postventadetallewwds_123_tfint_nombreempresa ;
+      private string lV315Int_postventadetallewwds_123_tfint_nombreempresa ;
+      private string AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel ;
+      private string AV319Int_postventadetallewwds_127_tfint_all_codigo ;
+      private string lV319Int_postventadetallewwds_127_tfint_all_codigo ;
+      private string AV320Int_postventadetallewwds_128_tfint_all_codigo_sel ;
+      private string AV321Int_postventadetallewwds_129_tfint_all_descripcion ;
+      private string lV321Int_postventadetallewwds_129_tfint_all_descripcion ;
+      private string AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel ;
+      private string AV331Int_postventadetallewwds_139_tfint_all_tiporepuesto ;
+      private string lV331Int_postventadetallewwds_139_tfint_all_tiporepuesto ;
+      private string AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel ;
+      private string AV333Int_postventadetallewwds_141_tfint_all_servicio ;
+      private string lV333Int_postventadetallewwds_141_tfint_all_servicio ;
+      private string AV334Int_postventadetallewwds_142_tfint_all_servicio_sel ;
+      private string AV335Int_postventadetallewwds_143_tfint_all_asesor ;
+      private string lV335Int_postventadetallewwds_143_tfint_all_asesor ;
+      private string AV336Int_postventadetallewwds_144_tfint_all_asesor_sel ;
+      private string AV337Int_postventadetallewwds_145_tfint_all_mecanico ;
+      private string lV337Int_postventadetallewwds_145_tfint_all_mecanico ;
+      private string AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel ;
+      private string AV345Int_postventadetallewwds_153_tfint_uploadhora ;
+      private string lV345Int_postventadetallewwds_153_tfint_uploadhora ;
+      private string AV346Int_postventadetallewwds_154_tfint_uploadhora_sel ;
+      private string A416INT_Numero ;
+      private string A417INT_Nombres ;
+      private string A418INT_Apellidos ;
+      private string A419INT_NombreEmpresa ;
+      private string A544INT_TipoDocto ;
+      private string A545INT_Rut ;
+      private string A546INT_ClienteNORA ;
+      private string A950INT_ALL_Codigo ;
+      private string A951INT_ALL_Descripcion ;
+      private string A956INT_ALL_TipoRepuesto ;
+      private string A957INT_ALL_Servicio ;
+      private string A958INT_ALL_Asesor ;
+      private string A959INT_ALL_Mecanico ;
+      private string A960INT_CCSNombre ;
+      private string A962INT_CCSEmpresa ;
+      private string A994INT_UploadHora ;
+      private bool returnInSub ;
+      private bool AV30OrderedDsc ;
+      private bool AV38DynamicFiltersEnabled2 ;
+      private bool AV46DynamicFiltersEnabled3 ;
+      private DateTime AV36INT_OT_FechaCierre1 ;
+      private DateTime AV37INT_OT_FechaCierre_To1 ;
+      private DateTime AV44INT_OT_FechaCierre2 ;
+      private DateTime AV45INT_OT_FechaCierre_To2 ;
+      private DateTime AV52INT_OT_FechaCierre3 ;
+      private DateTime AV53INT_OT_FechaCierre_To3 ;
+      private DateTime AV58TFINT_OT_FechaCierre ;
+      private DateTime AV59TFINT_OT_FechaCierre_To ;
+      private DateTime AV168TFINT_FechaCreacion ;
+      private DateTime AV169TFINT_FechaCreacion_To ;
+      private DateTime AV170TFINT_UploadFecha ;
+      private DateTime AV171TFINT_UploadFecha_To ;
+      private DateTime AV174INT_FechaCreacion1 ;
+      private DateTime AV175INT_FechaCreacion_To1 ;
+      private DateTime AV176INT_UploadFecha1 ;
+      private DateTime AV177INT_UploadFecha_To1 ;
+      private DateTime AV179INT_FechaCreacion2 ;
+      private DateTime AV180INT_FechaCreacion_To2 ;
+      private DateTime AV181INT_UploadFecha2 ;
+      private DateTime AV182INT_UploadFecha_To2 ;
+      private DateTime AV184INT_FechaCreacion3 ;
+      private DateTime AV185INT_FechaCreacion_To3 ;
+      private DateTime AV186INT_UploadFecha3 ;
+      private DateTime AV187INT_UploadFecha_To3 ;
+      private DateTime AV218Int_postventadetallewwds_26_int_fechacreacion1 ;
+      private DateTime AV219Int_postventadetallewwds_27_int_fechacreacion_to1 ;
+      private DateTime AV220Int_postventadetallewwds_28_int_ot_fechacierre1 ;
+      private DateTime AV221Int_postventadetallewwds_29_int_ot_fechacierre_to1 ;
+      private DateTime AV222Int_postventadetallewwds_30_int_uploadfecha1 ;
+      private DateTime AV223Int_postventadetallewwds_31_int_uploadfecha_to1 ;
+      private DateTime AV251Int_postventadetallewwds_59_int_fechacreacion2 ;
+      private DateTime AV252Int_postventadetallewwds_60_int_fechacreacion_to2 ;
+      private DateTime AV253Int_postventadetallewwds_61_int_ot_fechacierre2 ;
+      private DateTime AV254Int_postventadetallewwds_62_int_ot_fechacierre_to2 ;
+      private DateTime AV255Int_postventadetallewwds_63_int_uploadfecha2 ;
+      private DateTime AV256Int_postventadetallewwds_64_int_uploadfecha_to2 ;
+      private DateTime AV284Int_postventadetallewwds_92_int_fechacreacion3 ;
+      private DateTime AV285Int_postventadetallewwds_93_int_fechacreacion_to3 ;
+      private DateTime AV286Int_postventadetallewwds_94_int_ot_fechacierre3 ;
+      private DateTime AV287Int_postventadetallewwds_95_int_ot_fechacierre_to3 ;
+      private DateTime AV288Int_postventadetallewwds_96_int_uploadfecha3 ;
+      private DateTime AV289Int_postventadetallewwds_97_int_uploadfecha_to3 ;
+      private DateTime AV339Int_postventadetallewwds_147_tfint_fechacreacion ;
+      private DateTime AV340Int_postventadetallewwds_148_tfint_fechacreacion_to ;
+      private DateTime AV341Int_postventadetallewwds_149_tfint_ot_fechacierre ;
+      private DateTime AV342Int_postventadetallewwds_150_tfint_ot_fechacierre_to ;
+      private DateTime AV343Int_postventadetallewwds_151_tfint_uploadfecha ;
+      private DateTime AV344Int_postventadetallewwds_152_tfint_uploadfecha_to ;
+      private DateTime A433INT_FechaCreacion ;
+      private DateTime A437INT_OT_FechaCierre ;
+      private DateTime A993INT_UploadFecha ;
+      private DataStoreProvider pr_default ;
+      private GxFile AV11TextFile ;
+      private GxHttpResponse AV28HttpResponse ;
+      private IGxSession AV20Session ;
+      private wwpbaseobjects.SdtWWPColumnsSelector AV16ColumnsSelector ;
+      private wwpbaseobjects.SdtWWPColumnsSelector AV17ColumnsSelectorAux ;
+      private wwpbaseobjects.SdtWWPColumnsSelector_Column AV18ColumnsSelector_Column ;
+      private wwpbaseobjects.SdtWWPContext AV9WWPContext ;
+      private wwpbaseobjects.SdtWWPGridState AV56GridState ;
+      private wwpbaseobjects.SdtWWPGridState_DynamicFilter AV54GridStateDynamicFilter ;
+      private wwpbaseobjects.SdtWWPGridState_FilterValue AV57GridStateFilterValue ;
+      private DateTime[] P00BI2_A433INT_FechaCreacion ;
+      private DateTime[] P00BI2_A437INT_OT_FechaCierre ;
+      private DateTime[] P00BI2_A993INT_UploadFecha ;
+      private bool[] P00BI2_n417INT_Nombres ;
+      private bool[] P00BI2_n418INT_Apellidos ;
+      private bool[] P00BI2_n419INT_NombreEmpresa ;
+      private bool[] P00BI2_n433INT_FechaCreacion ;
+      private bool[] P00BI2_n437INT_OT_FechaCierre ;
+      private bool[] P00BI2_n546INT_ClienteNORA ;
+      private bool[] P00BI2_n950INT_ALL_Codigo ;
+      private bool[] P00BI2_n951INT_ALL_Descripcion ;
+      private bool[] P00BI2_n952INT_ALL_Cantidad ;
+      private bool[] P00BI2_n953INT_ALL_Precio ;
+      private bool[] P00BI2_n954INT_ALL_Descuento ;
+      private bool[] P00BI2_n955INT_ALL_Total ;
+      private bool[] P00BI2_n956INT_ALL_TipoRepuesto ;
+      private bool[] P00BI2_n957INT_ALL_Servicio ;
+      private bool[] P00BI2_n958INT_ALL_Asesor ;
+      private bool[] P00BI2_n959INT_ALL_Mecanico ;
+      private bool[] P00BI2_n960INT_CCSNombre ;
+      private bool[] P00BI2_n962INT_CCSEmpresa ;
+      private bool[] P00BI2_n993INT_UploadFecha ;
+      private bool[] P00BI2_n994INT_UploadHora ;
+      private decimal[] P00BI2_A952INT_ALL_Cantidad ;
+      private decimal[] P00BI2_A953INT_ALL_Precio ;
+      private decimal[] P00BI2_A954INT_ALL_Descuento ;
+      private decimal[] P00BI2_A955INT_ALL_Total ;
+      private int[] P00BI2_A3CCSCodigo ;
+      private int[] P00BI2_A968INT_Agente ;
+      private short[] P00BI2_A944INT_ALL_Linea ;
+      private string[] P00BI2_A1tbCountry ;
+      private string[] P00BI2_A2CCSGrupoID ;
+      private string[] P00BI2_A416INT_Numero ;
+      private string[] P00BI2_A417INT_Nombres ;
+      private string[] P00BI2_A418INT_Apellidos ;
+      private string[] P00BI2_A419INT_NombreEmpresa ;
+      private string[] P00BI2_A544INT_TipoDocto ;
+      private string[] P00BI2_A545INT_Rut ;
+      private string[] P00BI2_A546INT_ClienteNORA ;
+      private string[] P00BI2_A950INT_ALL_Codigo ;
+      private string[] P00BI2_A951INT_ALL_Descripcion ;
+      private string[] P00BI2_A956INT_ALL_TipoRepuesto ;
+      private string[] P00BI2_A957INT_ALL_Servicio ;
+      private string[] P00BI2_A958INT_ALL_Asesor ;
+      private string[] P00BI2_A959INT_ALL_Mecanico ;
+      private string[] P00BI2_A960INT_CCSNombre ;
+      private string[] P00BI2_A962INT_CCSEmpresa ;
+      private string[] P00BI2_A994INT_UploadHora ;
    }
+
+   public class int_postventadetallewwexportcsv__default : DataStoreHelperBase
+   {
+      public override string getDynamicStatement( int cursor ,
+                                                  GxContext context ,
+                                                  Object[] dynConstraints )
+      {
+         return "SELECT tbCountry, INT_UploadHora, INT_UploadFecha, INT_OT_FechaCierre, INT_FechaCreacion, INT_ALL_Mecanico, INT_ALL_Asesor, INT_ALL_Servicio, INT_ALL_TipoRepuesto, INT_ALL_Total, INT_ALL_Descuento, INT_ALL_Precio, INT_ALL_Cantidad, INT_ALL_Descripcion, INT_ALL_Codigo, INT_ALL_Linea, INT_NombreEmpresa, INT_Apellidos, INT_ClienteNORA, INT_Nombres, INT_CCSEmpresa, INT_CCSNombre, INT_Rut, INT_Numero, INT_TipoDocto, INT_Agente, CCSCodigo, CCSGrupoID FROM INT_POSTVENTADETALLE" + (string)dynConstraints[0] ;
+      }
+
+      public override void getResults( int cursor ,
+                                       IFieldGetter rslt ,
+                                       Object[] buf )
+      {
+         ((string[]) buf[0])[0] = rslt.getVarchar(1);
+         ((string[]) buf[1])[0] = rslt.getVarchar(2);
+         ((bool[]) buf[2])[0] = rslt.wasNull(2);
+         ((DateTime[]) buf[3])[0] = rslt.getGXDate(3);
+         ((bool[]) buf[4])[0] = rslt.wasNull(3);
+         ((DateTime[]) buf[5])[0] = rslt.getGXDate(4);
+         ((bool[]) buf[6])[0] = rslt.wasNull(4);
+         ((DateTime[]) buf[7])[0] = rslt.getGXDate(5);
+         ((bool[]) buf[8])[0] = rslt.wasNull(5);
+         ((string[]) buf[9])[0] = rslt.getVarchar(6);
+         ((bool[]) buf[10])[0] = rslt.wasNull(6);
+         ((string[]) buf[11])[0] = rslt.getVarchar(7);
+         ((bool[]) buf[12])[0] = rslt.wasNull(7);
+         ((string[]) buf[13])[0] = rslt.getVarchar(8);
+         ((bool[]) buf[14])[0] = rslt.wasNull(8);
+         ((string[]) buf[15])[0] = rslt.getVarchar(9);
+         ((bool[]) buf[16])[0] = rslt.wasNull(9);
+         ((decimal[]) buf[17])[0] = rslt.getDecimal(10);
+         ((bool[]) buf[18])[0] = rslt.wasNull(10);
+         ((decimal[]) buf[19])[0] = rslt.getDecimal(11);
+         ((bool[]) buf[20])[0] = rslt.wasNull(11);
+         ((decimal[]) buf[21])[0] = rslt.getDecimal(12);
+         ((bool[]) buf[22])[0] = rslt.wasNull(12);
+         ((decimal[]) buf[23])[0] = rslt.getDecimal(13);
+         ((bool[]) buf[24])[0] = rslt.wasNull(13);
+         ((string[]) buf[25])[0] = rslt.getVarchar(14);
+         ((bool[]) buf[26])[0] = rslt.wasNull(14);
+         ((string[]) buf[27])[0] = rslt.getVarchar(15);
+         ((bool[]) buf[28])[0] = rslt.wasNull(15);
+         ((short[]) buf[29])[0] = rslt.getShort(16);
+         ((string[]) buf[30])[0] = rslt.getVarchar(17);
+         ((bool[]) buf[31])[0] = rslt.wasNull(17);
+         ((string[]) buf[32])[0] = rslt.getVarchar(18);
+         ((bool[]) buf[33])[0] = rslt.wasNull(18);
+         ((string[]) buf[34])[0] = rslt.getVarchar(19);
+         ((bool[]) buf[35])[0] = rslt.wasNull(19);
+         ((string[]) buf[36])[0] = rslt.getVarchar(20);
+         ((bool[]) buf[37])[0] = rslt.wasNull(20);
+         ((string[]) buf[38])[0] = rslt.getVarchar(21);
+         ((bool[]) buf[39])[0] = rslt.wasNull(21);
+         ((string[]) buf[40])[0] = rslt.getVarchar(22);
+         ((bool[]) buf[41])[0] = rslt.wasNull(22);
+         ((string[]) buf[42])[0] = rslt.getVarchar(23);
+         ((string[]) buf[43])[0] = rslt.getVarchar(24);
+         ((string[]) buf[44])[0] = rslt.getVarchar(25);
+         ((int[]) buf[45])[0] = rslt.getInt(26);
+         ((int[]) buf[46])[0] = rslt.getInt(27);
+         ((string[]) buf[47])[0] = rslt.getVarchar(28);
+      }
+
+   }
+
 }
