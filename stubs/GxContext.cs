@@ -25,9 +25,10 @@ namespace GeneXus.Application
          return new GxWebSession(HttpContext.Session);
       }
 
+      // The application's folder, as the host that runs the request gives it.
       public string GetPhysicalPath( )
       {
-         return HttpContext.Request.PhysicalApplicationPath;
+         return ((HttpWorkerRequest)((IServiceProvider)HttpContext).GetService(typeof(HttpWorkerRequest))).GetAppPathTranslated();
       }
 
       // An ajax call marks itself with the header "X-Requested-With: XMLHttpRequest".

@@ -39,7 +39,7 @@ namespace GeneXus.Utils
       // The number with the given decimals and a "." separator, without leading blanks.
       public static string LTrimStr( decimal value, int length, int decimals )
       {
-         return Math.Round(value, decimals).ToString("F" + decimals, CultureInfo.InvariantCulture);
+         return value.ToString("F" + decimals, CultureInfo.InvariantCulture);
       }
    }
 
