@@ -12,6 +12,7 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
+using System.Collections.Generic;
 namespace GeneXus.Programs
 {
    public partial class int_postventadetallewwexportcsv : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
@@ -585,9 +586,238 @@ namespace GeneXus.Programs
       {
          /* 'WRITEDATA' Routine */
          returnInSub = false;
-         pr_default.dynParam(0, new Object[] {" ORDER BY tbCountry, CCSGrupoID, CCSCodigo, INT_Agente, INT_TipoDocto, INT_Numero, INT_ALL_Linea"});
+         AV193Int_postventadetallewwds_1_dynamicfiltersselector1 = AV31DynamicFiltersSelector1;
+         AV194Int_postventadetallewwds_2_dynamicfiltersoperator1 = AV32DynamicFiltersOperator1;
+         AV195Int_postventadetallewwds_3_ccsgrupoid1 = AV33CCSGrupoID1;
+         AV196Int_postventadetallewwds_4_ccscodigo1 = AV34CCSCodigo1;
+         AV197Int_postventadetallewwds_5_int_agente1 = AV35INT_Agente1;
+         AV198Int_postventadetallewwds_6_int_tipodocto1 = AV63INT_TipoDocto1;
+         AV199Int_postventadetallewwds_7_int_numero1 = AV60INT_Numero1;
+         AV200Int_postventadetallewwds_8_int_rut1 = AV64INT_Rut1;
+         AV201Int_postventadetallewwds_9_int_ccsnombre1 = AV65INT_CCSNombre1;
+         AV202Int_postventadetallewwds_10_int_ccsempresa1 = AV66INT_CCSEmpresa1;
+         AV203Int_postventadetallewwds_11_int_nombres1 = AV67INT_Nombres1;
+         AV204Int_postventadetallewwds_12_int_clientenora1 = AV68INT_ClienteNORA1;
+         AV205Int_postventadetallewwds_13_int_apellidos1 = AV69INT_Apellidos1;
+         AV206Int_postventadetallewwds_14_int_nombreempresa1 = AV70INT_NombreEmpresa1;
+         AV207Int_postventadetallewwds_15_int_all_linea1 = AV71INT_ALL_Linea1;
+         AV208Int_postventadetallewwds_16_int_all_codigo1 = AV72INT_ALL_Codigo1;
+         AV209Int_postventadetallewwds_17_int_all_descripcion1 = AV73INT_ALL_Descripcion1;
+         AV210Int_postventadetallewwds_18_int_all_cantidad1 = AV74INT_ALL_Cantidad1;
+         AV211Int_postventadetallewwds_19_int_all_precio1 = AV75INT_ALL_Precio1;
+         AV212Int_postventadetallewwds_20_int_all_descuento1 = AV76INT_ALL_Descuento1;
+         AV213Int_postventadetallewwds_21_int_all_total1 = AV77INT_ALL_Total1;
+         AV214Int_postventadetallewwds_22_int_all_tiporepuesto1 = AV78INT_ALL_TipoRepuesto1;
+         AV215Int_postventadetallewwds_23_int_all_servicio1 = AV79INT_ALL_Servicio1;
+         AV216Int_postventadetallewwds_24_int_all_asesor1 = AV80INT_ALL_Asesor1;
+         AV217Int_postventadetallewwds_25_int_all_mecanico1 = AV81INT_ALL_Mecanico1;
+         AV218Int_postventadetallewwds_26_int_fechacreacion1 = AV174INT_FechaCreacion1;
+         AV219Int_postventadetallewwds_27_int_fechacreacion_to1 = AV175INT_FechaCreacion_To1;
+         AV220Int_postventadetallewwds_28_int_ot_fechacierre1 = AV36INT_OT_FechaCierre1;
+         AV221Int_postventadetallewwds_29_int_ot_fechacierre_to1 = AV37INT_OT_FechaCierre_To1;
+         AV222Int_postventadetallewwds_30_int_uploadfecha1 = AV176INT_UploadFecha1;
+         AV223Int_postventadetallewwds_31_int_uploadfecha_to1 = AV177INT_UploadFecha_To1;
+         AV224Int_postventadetallewwds_32_int_uploadhora1 = AV178INT_UploadHora1;
+         AV225Int_postventadetallewwds_33_dynamicfiltersenabled2 = AV38DynamicFiltersEnabled2;
+         AV226Int_postventadetallewwds_34_dynamicfiltersselector2 = AV39DynamicFiltersSelector2;
+         AV227Int_postventadetallewwds_35_dynamicfiltersoperator2 = AV40DynamicFiltersOperator2;
+         AV228Int_postventadetallewwds_36_ccsgrupoid2 = AV41CCSGrupoID2;
+         AV229Int_postventadetallewwds_37_ccscodigo2 = AV42CCSCodigo2;
+         AV230Int_postventadetallewwds_38_int_agente2 = AV43INT_Agente2;
+         AV231Int_postventadetallewwds_39_int_tipodocto2 = AV82INT_TipoDocto2;
+         AV232Int_postventadetallewwds_40_int_numero2 = AV61INT_Numero2;
+         AV233Int_postventadetallewwds_41_int_rut2 = AV83INT_Rut2;
+         AV234Int_postventadetallewwds_42_int_ccsnombre2 = AV84INT_CCSNombre2;
+         AV235Int_postventadetallewwds_43_int_ccsempresa2 = AV85INT_CCSEmpresa2;
+         AV236Int_postventadetallewwds_44_int_nombres2 = AV86INT_Nombres2;
+         AV237Int_postventadetallewwds_45_int_clientenora2 = AV87INT_ClienteNORA2;
+         AV238Int_postventadetallewwds_46_int_apellidos2 = AV88INT_Apellidos2;
+         AV239Int_postventadetallewwds_47_int_nombreempresa2 = AV89INT_NombreEmpresa2;
+         AV240Int_postventadetallewwds_48_int_all_linea2 = AV90INT_ALL_Linea2;
+         AV241Int_postventadetallewwds_49_int_all_codigo2 = AV91INT_ALL_Codigo2;
+         AV242Int_postventadetallewwds_50_int_all_descripcion2 = AV92INT_ALL_Descripcion2;
+         AV243Int_postventadetallewwds_51_int_all_cantidad2 = AV93INT_ALL_Cantidad2;
+         AV244Int_postventadetallewwds_52_int_all_precio2 = AV94INT_ALL_Precio2;
+         AV245Int_postventadetallewwds_53_int_all_descuento2 = AV95INT_ALL_Descuento2;
+         AV246Int_postventadetallewwds_54_int_all_total2 = AV96INT_ALL_Total2;
+         AV247Int_postventadetallewwds_55_int_all_tiporepuesto2 = AV97INT_ALL_TipoRepuesto2;
+         AV248Int_postventadetallewwds_56_int_all_servicio2 = AV98INT_ALL_Servicio2;
+         AV249Int_postventadetallewwds_57_int_all_asesor2 = AV99INT_ALL_Asesor2;
+         AV250Int_postventadetallewwds_58_int_all_mecanico2 = AV100INT_ALL_Mecanico2;
+         AV251Int_postventadetallewwds_59_int_fechacreacion2 = AV179INT_FechaCreacion2;
+         AV252Int_postventadetallewwds_60_int_fechacreacion_to2 = AV180INT_FechaCreacion_To2;
+         AV253Int_postventadetallewwds_61_int_ot_fechacierre2 = AV44INT_OT_FechaCierre2;
+         AV254Int_postventadetallewwds_62_int_ot_fechacierre_to2 = AV45INT_OT_FechaCierre_To2;
+         AV255Int_postventadetallewwds_63_int_uploadfecha2 = AV181INT_UploadFecha2;
+         AV256Int_postventadetallewwds_64_int_uploadfecha_to2 = AV182INT_UploadFecha_To2;
+         AV257Int_postventadetallewwds_65_int_uploadhora2 = AV183INT_UploadHora2;
+         AV258Int_postventadetallewwds_66_dynamicfiltersenabled3 = AV46DynamicFiltersEnabled3;
+         AV259Int_postventadetallewwds_67_dynamicfiltersselector3 = AV47DynamicFiltersSelector3;
+         AV260Int_postventadetallewwds_68_dynamicfiltersoperator3 = AV48DynamicFiltersOperator3;
+         AV261Int_postventadetallewwds_69_ccsgrupoid3 = AV49CCSGrupoID3;
+         AV262Int_postventadetallewwds_70_ccscodigo3 = AV50CCSCodigo3;
+         AV263Int_postventadetallewwds_71_int_agente3 = AV51INT_Agente3;
+         AV264Int_postventadetallewwds_72_int_tipodocto3 = AV101INT_TipoDocto3;
+         AV265Int_postventadetallewwds_73_int_numero3 = AV62INT_Numero3;
+         AV266Int_postventadetallewwds_74_int_rut3 = AV102INT_Rut3;
+         AV267Int_postventadetallewwds_75_int_ccsnombre3 = AV103INT_CCSNombre3;
+         AV268Int_postventadetallewwds_76_int_ccsempresa3 = AV104INT_CCSEmpresa3;
+         AV269Int_postventadetallewwds_77_int_nombres3 = AV105INT_Nombres3;
+         AV270Int_postventadetallewwds_78_int_clientenora3 = AV106INT_ClienteNORA3;
+         AV271Int_postventadetallewwds_79_int_apellidos3 = AV107INT_Apellidos3;
+         AV272Int_postventadetallewwds_80_int_nombreempresa3 = AV108INT_NombreEmpresa3;
+         AV273Int_postventadetallewwds_81_int_all_linea3 = AV109INT_ALL_Linea3;
+         AV274Int_postventadetallewwds_82_int_all_codigo3 = AV110INT_ALL_Codigo3;
+         AV275Int_postventadetallewwds_83_int_all_descripcion3 = AV111INT_ALL_Descripcion3;
+         AV276Int_postventadetallewwds_84_int_all_cantidad3 = AV112INT_ALL_Cantidad3;
+         AV277Int_postventadetallewwds_85_int_all_precio3 = AV113INT_ALL_Precio3;
+         AV278Int_postventadetallewwds_86_int_all_descuento3 = AV114INT_ALL_Descuento3;
+         AV279Int_postventadetallewwds_87_int_all_total3 = AV115INT_ALL_Total3;
+         AV280Int_postventadetallewwds_88_int_all_tiporepuesto3 = AV116INT_ALL_TipoRepuesto3;
+         AV281Int_postventadetallewwds_89_int_all_servicio3 = AV117INT_ALL_Servicio3;
+         AV282Int_postventadetallewwds_90_int_all_asesor3 = AV118INT_ALL_Asesor3;
+         AV283Int_postventadetallewwds_91_int_all_mecanico3 = AV119INT_ALL_Mecanico3;
+         AV284Int_postventadetallewwds_92_int_fechacreacion3 = AV184INT_FechaCreacion3;
+         AV285Int_postventadetallewwds_93_int_fechacreacion_to3 = AV185INT_FechaCreacion_To3;
+         AV286Int_postventadetallewwds_94_int_ot_fechacierre3 = AV52INT_OT_FechaCierre3;
+         AV287Int_postventadetallewwds_95_int_ot_fechacierre_to3 = AV53INT_OT_FechaCierre_To3;
+         AV288Int_postventadetallewwds_96_int_uploadfecha3 = AV186INT_UploadFecha3;
+         AV289Int_postventadetallewwds_97_int_uploadfecha_to3 = AV187INT_UploadFecha_To3;
+         AV290Int_postventadetallewwds_98_int_uploadhora3 = AV188INT_UploadHora3;
+         AV291Int_postventadetallewwds_99_tftbcountry = AV120TFtbCountry;
+         AV292Int_postventadetallewwds_100_tftbcountry_sel = AV121TFtbCountry_Sel;
+         AV293Int_postventadetallewwds_101_tfccsgrupoid = AV122TFCCSGrupoID;
+         AV294Int_postventadetallewwds_102_tfccsgrupoid_sel = AV123TFCCSGrupoID_Sel;
+         AV295Int_postventadetallewwds_103_tfccscodigo = AV124TFCCSCodigo;
+         AV296Int_postventadetallewwds_104_tfccscodigo_to = AV125TFCCSCodigo_To;
+         AV297Int_postventadetallewwds_105_tfint_agente = AV126TFINT_Agente;
+         AV298Int_postventadetallewwds_106_tfint_agente_to = AV127TFINT_Agente_To;
+         AV299Int_postventadetallewwds_107_tfint_tipodocto = AV128TFINT_TipoDocto;
+         AV300Int_postventadetallewwds_108_tfint_tipodocto_sel = AV129TFINT_TipoDocto_Sel;
+         AV301Int_postventadetallewwds_109_tfint_numero = AV130TFINT_Numero;
+         AV302Int_postventadetallewwds_110_tfint_numero_sel = AV131TFINT_Numero_Sel;
+         AV303Int_postventadetallewwds_111_tfint_rut = AV132TFINT_Rut;
+         AV304Int_postventadetallewwds_112_tfint_rut_sel = AV133TFINT_Rut_Sel;
+         AV305Int_postventadetallewwds_113_tfint_ccsnombre = AV134TFINT_CCSNombre;
+         AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel = AV135TFINT_CCSNombre_Sel;
+         AV307Int_postventadetallewwds_115_tfint_ccsempresa = AV136TFINT_CCSEmpresa;
+         AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel = AV137TFINT_CCSEmpresa_Sel;
+         AV309Int_postventadetallewwds_117_tfint_nombres = AV138TFINT_Nombres;
+         AV310Int_postventadetallewwds_118_tfint_nombres_sel = AV139TFINT_Nombres_Sel;
+         AV311Int_postventadetallewwds_119_tfint_clientenora = AV140TFINT_ClienteNORA;
+         AV312Int_postventadetallewwds_120_tfint_clientenora_sel = AV141TFINT_ClienteNORA_Sel;
+         AV313Int_postventadetallewwds_121_tfint_apellidos = AV142TFINT_Apellidos;
+         AV314Int_postventadetallewwds_122_tfint_apellidos_sel = AV143TFINT_Apellidos_Sel;
+         AV315Int_postventadetallewwds_123_tfint_nombreempresa = AV144TFINT_NombreEmpresa;
+         AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel = AV145TFINT_NombreEmpresa_Sel;
+         AV317Int_postventadetallewwds_125_tfint_all_linea = AV146TFINT_ALL_Linea;
+         AV318Int_postventadetallewwds_126_tfint_all_linea_to = AV147TFINT_ALL_Linea_To;
+         AV319Int_postventadetallewwds_127_tfint_all_codigo = AV148TFINT_ALL_Codigo;
+         AV320Int_postventadetallewwds_128_tfint_all_codigo_sel = AV149TFINT_ALL_Codigo_Sel;
+         AV321Int_postventadetallewwds_129_tfint_all_descripcion = AV150TFINT_ALL_Descripcion;
+         AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel = AV151TFINT_ALL_Descripcion_Sel;
+         AV323Int_postventadetallewwds_131_tfint_all_cantidad = AV152TFINT_ALL_Cantidad;
+         AV324Int_postventadetallewwds_132_tfint_all_cantidad_to = AV153TFINT_ALL_Cantidad_To;
+         AV325Int_postventadetallewwds_133_tfint_all_precio = AV154TFINT_ALL_Precio;
+         AV326Int_postventadetallewwds_134_tfint_all_precio_to = AV155TFINT_ALL_Precio_To;
+         AV327Int_postventadetallewwds_135_tfint_all_descuento = AV156TFINT_ALL_Descuento;
+         AV328Int_postventadetallewwds_136_tfint_all_descuento_to = AV157TFINT_ALL_Descuento_To;
+         AV329Int_postventadetallewwds_137_tfint_all_total = AV158TFINT_ALL_Total;
+         AV330Int_postventadetallewwds_138_tfint_all_total_to = AV159TFINT_ALL_Total_To;
+         AV331Int_postventadetallewwds_139_tfint_all_tiporepuesto = AV160TFINT_ALL_TipoRepuesto;
+         AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel = AV161TFINT_ALL_TipoRepuesto_Sel;
+         AV333Int_postventadetallewwds_141_tfint_all_servicio = AV162TFINT_ALL_Servicio;
+         AV334Int_postventadetallewwds_142_tfint_all_servicio_sel = AV163TFINT_ALL_Servicio_Sel;
+         AV335Int_postventadetallewwds_143_tfint_all_asesor = AV164TFINT_ALL_Asesor;
+         AV336Int_postventadetallewwds_144_tfint_all_asesor_sel = AV165TFINT_ALL_Asesor_Sel;
+         AV337Int_postventadetallewwds_145_tfint_all_mecanico = AV166TFINT_ALL_Mecanico;
+         AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel = AV167TFINT_ALL_Mecanico_Sel;
+         AV339Int_postventadetallewwds_147_tfint_fechacreacion = AV168TFINT_FechaCreacion;
+         AV340Int_postventadetallewwds_148_tfint_fechacreacion_to = AV169TFINT_FechaCreacion_To;
+         AV341Int_postventadetallewwds_149_tfint_ot_fechacierre = AV58TFINT_OT_FechaCierre;
+         AV342Int_postventadetallewwds_150_tfint_ot_fechacierre_to = AV59TFINT_OT_FechaCierre_To;
+         AV343Int_postventadetallewwds_151_tfint_uploadfecha = AV170TFINT_UploadFecha;
+         AV344Int_postventadetallewwds_152_tfint_uploadfecha_to = AV171TFINT_UploadFecha_To;
+         AV345Int_postventadetallewwds_153_tfint_uploadhora = AV172TFINT_UploadHora;
+         AV346Int_postventadetallewwds_154_tfint_uploadhora_sel = AV173TFINT_UploadHora_Sel;
+         lV195Int_postventadetallewwds_3_ccsgrupoid1 = StringUtil.RTrim( AV195Int_postventadetallewwds_3_ccsgrupoid1) + "%";
+         lV198Int_postventadetallewwds_6_int_tipodocto1 = StringUtil.RTrim( AV198Int_postventadetallewwds_6_int_tipodocto1) + "%";
+         lV199Int_postventadetallewwds_7_int_numero1 = StringUtil.RTrim( AV199Int_postventadetallewwds_7_int_numero1) + "%";
+         lV200Int_postventadetallewwds_8_int_rut1 = StringUtil.RTrim( AV200Int_postventadetallewwds_8_int_rut1) + "%";
+         lV201Int_postventadetallewwds_9_int_ccsnombre1 = StringUtil.RTrim( AV201Int_postventadetallewwds_9_int_ccsnombre1) + "%";
+         lV202Int_postventadetallewwds_10_int_ccsempresa1 = StringUtil.RTrim( AV202Int_postventadetallewwds_10_int_ccsempresa1) + "%";
+         lV203Int_postventadetallewwds_11_int_nombres1 = StringUtil.RTrim( AV203Int_postventadetallewwds_11_int_nombres1) + "%";
+         lV204Int_postventadetallewwds_12_int_clientenora1 = StringUtil.RTrim( AV204Int_postventadetallewwds_12_int_clientenora1) + "%";
+         lV205Int_postventadetallewwds_13_int_apellidos1 = StringUtil.RTrim( AV205Int_postventadetallewwds_13_int_apellidos1) + "%";
+         lV206Int_postventadetallewwds_14_int_nombreempresa1 = StringUtil.RTrim( AV206Int_postventadetallewwds_14_int_nombreempresa1) + "%";
+         lV208Int_postventadetallewwds_16_int_all_codigo1 = StringUtil.RTrim( AV208Int_postventadetallewwds_16_int_all_codigo1) + "%";
+         lV209Int_postventadetallewwds_17_int_all_descripcion1 = StringUtil.RTrim( AV209Int_postventadetallewwds_17_int_all_descripcion1) + "%";
+         lV214Int_postventadetallewwds_22_int_all_tiporepuesto1 = StringUtil.RTrim( AV214Int_postventadetallewwds_22_int_all_tiporepuesto1) + "%";
+         lV215Int_postventadetallewwds_23_int_all_servicio1 = StringUtil.RTrim( AV215Int_postventadetallewwds_23_int_all_servicio1) + "%";
+         lV216Int_postventadetallewwds_24_int_all_asesor1 = StringUtil.RTrim( AV216Int_postventadetallewwds_24_int_all_asesor1) + "%";
+         lV217Int_postventadetallewwds_25_int_all_mecanico1 = StringUtil.RTrim( AV217Int_postventadetallewwds_25_int_all_mecanico1) + "%";
+         lV224Int_postventadetallewwds_32_int_uploadhora1 = StringUtil.RTrim( AV224Int_postventadetallewwds_32_int_uploadhora1) + "%";
+         lV228Int_postventadetallewwds_36_ccsgrupoid2 = StringUtil.RTrim( AV228Int_postventadetallewwds_36_ccsgrupoid2) + "%";
+         lV231Int_postventadetallewwds_39_int_tipodocto2 = StringUtil.RTrim( AV231Int_postventadetallewwds_39_int_tipodocto2) + "%";
+         lV232Int_postventadetallewwds_40_int_numero2 = StringUtil.RTrim( AV232Int_postventadetallewwds_40_int_numero2) + "%";
+         lV233Int_postventadetallewwds_41_int_rut2 = StringUtil.RTrim( AV233Int_postventadetallewwds_41_int_rut2) + "%";
+         lV234Int_postventadetallewwds_42_int_ccsnombre2 = StringUtil.RTrim( AV234Int_postventadetallewwds_42_int_ccsnombre2) + "%";
+         lV235Int_postventadetallewwds_43_int_ccsempresa2 = StringUtil.RTrim( AV235Int_postventadetallewwds_43_int_ccsempresa2) + "%";
+         lV236Int_postventadetallewwds_44_int_nombres2 = StringUtil.RTrim( AV236Int_postventadetallewwds_44_int_nombres2) + "%";
+         lV237Int_postventadetallewwds_45_int_clientenora2 = StringUtil.RTrim( AV237Int_postventadetallewwds_45_int_clientenora2) + "%";
+         lV238Int_postventadetallewwds_46_int_apellidos2 = StringUtil.RTrim( AV238Int_postventadetallewwds_46_int_apellidos2) + "%";
+         lV239Int_postventadetallewwds_47_int_nombreempresa2 = StringUtil.RTrim( AV239Int_postventadetallewwds_47_int_nombreempresa2) + "%";
+         lV241Int_postventadetallewwds_49_int_all_codigo2 = StringUtil.RTrim( AV241Int_postventadetallewwds_49_int_all_codigo2) + "%";
+         lV242Int_postventadetallewwds_50_int_all_descripcion2 = StringUtil.RTrim( AV242Int_postventadetallewwds_50_int_all_descripcion2) + "%";
+         lV247Int_postventadetallewwds_55_int_all_tiporepuesto2 = StringUtil.RTrim( AV247Int_postventadetallewwds_55_int_all_tiporepuesto2) + "%";
+         lV248Int_postventadetallewwds_56_int_all_servicio2 = StringUtil.RTrim( AV248Int_postventadetallewwds_56_int_all_servicio2) + "%";
+         lV249Int_postventadetallewwds_57_int_all_asesor2 = StringUtil.RTrim( AV249Int_postventadetallewwds_57_int_all_asesor2) + "%";
+         lV250Int_postventadetallewwds_58_int_all_mecanico2 = StringUtil.RTrim( AV250Int_postventadetallewwds_58_int_all_mecanico2) + "%";
+         lV257Int_postventadetallewwds_65_int_uploadhora2 = StringUtil.RTrim( AV257Int_postventadetallewwds_65_int_uploadhora2) + "%";
+         lV261Int_postventadetallewwds_69_ccsgrupoid3 = StringUtil.RTrim( AV261Int_postventadetallewwds_69_ccsgrupoid3) + "%";
+         lV264Int_postventadetallewwds_72_int_tipodocto3 = StringUtil.RTrim( AV264Int_postventadetallewwds_72_int_tipodocto3) + "%";
+         lV265Int_postventadetallewwds_73_int_numero3 = StringUtil.RTrim( AV265Int_postventadetallewwds_73_int_numero3) + "%";
+         lV266Int_postventadetallewwds_74_int_rut3 = StringUtil.RTrim( AV266Int_postventadetallewwds_74_int_rut3) + "%";
+         lV267Int_postventadetallewwds_75_int_ccsnombre3 = StringUtil.RTrim( AV267Int_postventadetallewwds_75_int_ccsnombre3) + "%";
+         lV268Int_postventadetallewwds_76_int_ccsempresa3 = StringUtil.RTrim( AV268Int_postventadetallewwds_76_int_ccsempresa3) + "%";
+         lV269Int_postventadetallewwds_77_int_nombres3 = StringUtil.RTrim( AV269Int_postventadetallewwds_77_int_nombres3) + "%";
+         lV270Int_postventadetallewwds_78_int_clientenora3 = StringUtil.RTrim( AV270Int_postventadetallewwds_78_int_clientenora3) + "%";
+         lV271Int_postventadetallewwds_79_int_apellidos3 = StringUtil.RTrim( AV271Int_postventadetallewwds_79_int_apellidos3) + "%";
+         lV272Int_postventadetallewwds_80_int_nombreempresa3 = StringUtil.RTrim( AV272Int_postventadetallewwds_80_int_nombreempresa3) + "%";
+         lV274Int_postventadetallewwds_82_int_all_codigo3 = StringUtil.RTrim( AV274Int_postventadetallewwds_82_int_all_codigo3) + "%";
+         lV275Int_postventadetallewwds_83_int_all_descripcion3 = StringUtil.RTrim( AV275Int_postventadetallewwds_83_int_all_descripcion3) + "%";
+         lV280Int_postventadetallewwds_88_int_all_tiporepuesto3 = StringUtil.RTrim( AV280Int_postventadetallewwds_88_int_all_tiporepuesto3) + "%";
+         lV281Int_postventadetallewwds_89_int_all_servicio3 = StringUtil.RTrim( AV281Int_postventadetallewwds_89_int_all_servicio3) + "%";
+         lV282Int_postventadetallewwds_90_int_all_asesor3 = StringUtil.RTrim( AV282Int_postventadetallewwds_90_int_all_asesor3) + "%";
+         lV283Int_postventadetallewwds_91_int_all_mecanico3 = StringUtil.RTrim( AV283Int_postventadetallewwds_91_int_all_mecanico3) + "%";
+         lV290Int_postventadetallewwds_98_int_uploadhora3 = StringUtil.RTrim( AV290Int_postventadetallewwds_98_int_uploadhora3) + "%";
+         lV291Int_postventadetallewwds_99_tftbcountry = StringUtil.RTrim( AV291Int_postventadetallewwds_99_tftbcountry) + "%";
+         lV293Int_postventadetallewwds_101_tfccsgrupoid = StringUtil.RTrim( AV293Int_postventadetallewwds_101_tfccsgrupoid) + "%";
+         lV299Int_postventadetallewwds_107_tfint_tipodocto = StringUtil.RTrim( AV299Int_postventadetallewwds_107_tfint_tipodocto) + "%";
+         lV301Int_postventadetallewwds_109_tfint_numero = StringUtil.RTrim( AV301Int_postventadetallewwds_109_tfint_numero) + "%";
+         lV303Int_postventadetallewwds_111_tfint_rut = StringUtil.RTrim( AV303Int_postventadetallewwds_111_tfint_rut) + "%";
+         lV305Int_postventadetallewwds_113_tfint_ccsnombre = StringUtil.RTrim( AV305Int_postventadetallewwds_113_tfint_ccsnombre) + "%";
+         lV307Int_postventadetallewwds_115_tfint_ccsempresa = StringUtil.RTrim( AV307Int_postventadetallewwds_115_tfint_ccsempresa) + "%";
+         lV309Int_postventadetallewwds_117_tfint_nombres = StringUtil.RTrim( AV309Int_postventadetallewwds_117_tfint_nombres) + "%";
+         lV311Int_postventadetallewwds_119_tfint_clientenora = StringUtil.RTrim( AV311Int_postventadetallewwds_119_tfint_clientenora) + "%";
+         lV313Int_postventadetallewwds_121_tfint_apellidos = StringUtil.RTrim( AV313Int_postventadetallewwds_121_tfint_apellidos) + "%";
+         lV315Int_postventadetallewwds_123_tfint_nombreempresa = StringUtil.RTrim( AV315Int_postventadetallewwds_123_tfint_nombreempresa) + "%";
+         lV319Int_postventadetallewwds_127_tfint_all_codigo = StringUtil.RTrim( AV319Int_postventadetallewwds_127_tfint_all_codigo) + "%";
+         lV321Int_postventadetallewwds_129_tfint_all_descripcion = StringUtil.RTrim( AV321Int_postventadetallewwds_129_tfint_all_descripcion) + "%";
+         lV331Int_postventadetallewwds_139_tfint_all_tiporepuesto = StringUtil.RTrim( AV331Int_postventadetallewwds_139_tfint_all_tiporepuesto) + "%";
+         lV333Int_postventadetallewwds_141_tfint_all_servicio = StringUtil.RTrim( AV333Int_postventadetallewwds_141_tfint_all_servicio) + "%";
+         lV335Int_postventadetallewwds_143_tfint_all_asesor = StringUtil.RTrim( AV335Int_postventadetallewwds_143_tfint_all_asesor) + "%";
+         lV337Int_postventadetallewwds_145_tfint_all_mecanico = StringUtil.RTrim( AV337Int_postventadetallewwds_145_tfint_all_mecanico) + "%";
+         lV345Int_postventadetallewwds_153_tfint_uploadhora = StringUtil.RTrim( AV345Int_postventadetallewwds_153_tfint_uploadhora) + "%";
+         S211 ();
+         if ( returnInSub )
+         {
+            returnInSub = true;
+            if (true) return;
+         }
+         pr_default.dynParam(0, new Object[] {scmdbuf});
          /* Using cursor P00BI2 */
-         pr_default.execute(0, new Object[] {});
+         pr_default.execute(0, GXv_Object3.ToArray());
          while ( (pr_default.getStatus(0) != 101) )
          {
             A1tbCountry = P00BI2_A1tbCountry[0];
@@ -760,6 +990,471 @@ namespace GeneXus.Programs
          pr_default.close(0);
       }
 
+      protected void S211( )
+      {
+         /* 'BUILDSTATEMENT' Routine */
+         returnInSub = false;
+         // The conditions and the order of cursor P00BI2, from the wwds copies. Each condition's value
+         // is a parameter, bound in the order of the "?" marks.
+         scmdbuf = "";
+         GXv_Object3 = new List<Object>();
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV292Int_postventadetallewwds_100_tftbcountry_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV291Int_postventadetallewwds_99_tftbcountry)), "tbCountry LIKE ?", lV291Int_postventadetallewwds_99_tftbcountry);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV292Int_postventadetallewwds_100_tftbcountry_sel)), "tbCountry = ?", AV292Int_postventadetallewwds_100_tftbcountry_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV294Int_postventadetallewwds_102_tfccsgrupoid_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV293Int_postventadetallewwds_101_tfccsgrupoid)), "CCSGrupoID LIKE ?", lV293Int_postventadetallewwds_101_tfccsgrupoid);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV294Int_postventadetallewwds_102_tfccsgrupoid_sel)), "CCSGrupoID = ?", AV294Int_postventadetallewwds_102_tfccsgrupoid_sel);
+         AddWhere( ! (0==AV295Int_postventadetallewwds_103_tfccscodigo), "CCSCodigo >= ?", AV295Int_postventadetallewwds_103_tfccscodigo);
+         AddWhere( ! (0==AV296Int_postventadetallewwds_104_tfccscodigo_to), "CCSCodigo <= ?", AV296Int_postventadetallewwds_104_tfccscodigo_to);
+         AddWhere( ! (0==AV297Int_postventadetallewwds_105_tfint_agente), "INT_Agente >= ?", AV297Int_postventadetallewwds_105_tfint_agente);
+         AddWhere( ! (0==AV298Int_postventadetallewwds_106_tfint_agente_to), "INT_Agente <= ?", AV298Int_postventadetallewwds_106_tfint_agente_to);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV300Int_postventadetallewwds_108_tfint_tipodocto_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV299Int_postventadetallewwds_107_tfint_tipodocto)), "INT_TipoDocto LIKE ?", lV299Int_postventadetallewwds_107_tfint_tipodocto);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV300Int_postventadetallewwds_108_tfint_tipodocto_sel)), "INT_TipoDocto = ?", AV300Int_postventadetallewwds_108_tfint_tipodocto_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV302Int_postventadetallewwds_110_tfint_numero_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV301Int_postventadetallewwds_109_tfint_numero)), "INT_Numero LIKE ?", lV301Int_postventadetallewwds_109_tfint_numero);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV302Int_postventadetallewwds_110_tfint_numero_sel)), "INT_Numero = ?", AV302Int_postventadetallewwds_110_tfint_numero_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV304Int_postventadetallewwds_112_tfint_rut_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV303Int_postventadetallewwds_111_tfint_rut)), "INT_Rut LIKE ?", lV303Int_postventadetallewwds_111_tfint_rut);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV304Int_postventadetallewwds_112_tfint_rut_sel)), "INT_Rut = ?", AV304Int_postventadetallewwds_112_tfint_rut_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV305Int_postventadetallewwds_113_tfint_ccsnombre)), "INT_CCSNombre LIKE ?", lV305Int_postventadetallewwds_113_tfint_ccsnombre);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel)), "INT_CCSNombre = ?", AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV307Int_postventadetallewwds_115_tfint_ccsempresa)), "INT_CCSEmpresa LIKE ?", lV307Int_postventadetallewwds_115_tfint_ccsempresa);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel)), "INT_CCSEmpresa = ?", AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV310Int_postventadetallewwds_118_tfint_nombres_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV309Int_postventadetallewwds_117_tfint_nombres)), "INT_Nombres LIKE ?", lV309Int_postventadetallewwds_117_tfint_nombres);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV310Int_postventadetallewwds_118_tfint_nombres_sel)), "INT_Nombres = ?", AV310Int_postventadetallewwds_118_tfint_nombres_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV312Int_postventadetallewwds_120_tfint_clientenora_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV311Int_postventadetallewwds_119_tfint_clientenora)), "INT_ClienteNORA LIKE ?", lV311Int_postventadetallewwds_119_tfint_clientenora);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV312Int_postventadetallewwds_120_tfint_clientenora_sel)), "INT_ClienteNORA = ?", AV312Int_postventadetallewwds_120_tfint_clientenora_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV314Int_postventadetallewwds_122_tfint_apellidos_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV313Int_postventadetallewwds_121_tfint_apellidos)), "INT_Apellidos LIKE ?", lV313Int_postventadetallewwds_121_tfint_apellidos);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV314Int_postventadetallewwds_122_tfint_apellidos_sel)), "INT_Apellidos = ?", AV314Int_postventadetallewwds_122_tfint_apellidos_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV315Int_postventadetallewwds_123_tfint_nombreempresa)), "INT_NombreEmpresa LIKE ?", lV315Int_postventadetallewwds_123_tfint_nombreempresa);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel)), "INT_NombreEmpresa = ?", AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel);
+         AddWhere( ! (0==AV317Int_postventadetallewwds_125_tfint_all_linea), "INT_ALL_Linea >= ?", AV317Int_postventadetallewwds_125_tfint_all_linea);
+         AddWhere( ! (0==AV318Int_postventadetallewwds_126_tfint_all_linea_to), "INT_ALL_Linea <= ?", AV318Int_postventadetallewwds_126_tfint_all_linea_to);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV320Int_postventadetallewwds_128_tfint_all_codigo_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV319Int_postventadetallewwds_127_tfint_all_codigo)), "INT_ALL_Codigo LIKE ?", lV319Int_postventadetallewwds_127_tfint_all_codigo);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV320Int_postventadetallewwds_128_tfint_all_codigo_sel)), "INT_ALL_Codigo = ?", AV320Int_postventadetallewwds_128_tfint_all_codigo_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV321Int_postventadetallewwds_129_tfint_all_descripcion)), "INT_ALL_Descripcion LIKE ?", lV321Int_postventadetallewwds_129_tfint_all_descripcion);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel)), "INT_ALL_Descripcion = ?", AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel);
+         AddWhere( ! (0==AV323Int_postventadetallewwds_131_tfint_all_cantidad), "INT_ALL_Cantidad >= ?", AV323Int_postventadetallewwds_131_tfint_all_cantidad);
+         AddWhere( ! (0==AV324Int_postventadetallewwds_132_tfint_all_cantidad_to), "INT_ALL_Cantidad <= ?", AV324Int_postventadetallewwds_132_tfint_all_cantidad_to);
+         AddWhere( ! (0==AV325Int_postventadetallewwds_133_tfint_all_precio), "INT_ALL_Precio >= ?", AV325Int_postventadetallewwds_133_tfint_all_precio);
+         AddWhere( ! (0==AV326Int_postventadetallewwds_134_tfint_all_precio_to), "INT_ALL_Precio <= ?", AV326Int_postventadetallewwds_134_tfint_all_precio_to);
+         AddWhere( ! (0==AV327Int_postventadetallewwds_135_tfint_all_descuento), "INT_ALL_Descuento >= ?", AV327Int_postventadetallewwds_135_tfint_all_descuento);
+         AddWhere( ! (0==AV328Int_postventadetallewwds_136_tfint_all_descuento_to), "INT_ALL_Descuento <= ?", AV328Int_postventadetallewwds_136_tfint_all_descuento_to);
+         AddWhere( ! (0==AV329Int_postventadetallewwds_137_tfint_all_total), "INT_ALL_Total >= ?", AV329Int_postventadetallewwds_137_tfint_all_total);
+         AddWhere( ! (0==AV330Int_postventadetallewwds_138_tfint_all_total_to), "INT_ALL_Total <= ?", AV330Int_postventadetallewwds_138_tfint_all_total_to);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV331Int_postventadetallewwds_139_tfint_all_tiporepuesto)), "INT_ALL_TipoRepuesto LIKE ?", lV331Int_postventadetallewwds_139_tfint_all_tiporepuesto);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel)), "INT_ALL_TipoRepuesto = ?", AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV334Int_postventadetallewwds_142_tfint_all_servicio_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV333Int_postventadetallewwds_141_tfint_all_servicio)), "INT_ALL_Servicio LIKE ?", lV333Int_postventadetallewwds_141_tfint_all_servicio);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV334Int_postventadetallewwds_142_tfint_all_servicio_sel)), "INT_ALL_Servicio = ?", AV334Int_postventadetallewwds_142_tfint_all_servicio_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV336Int_postventadetallewwds_144_tfint_all_asesor_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV335Int_postventadetallewwds_143_tfint_all_asesor)), "INT_ALL_Asesor LIKE ?", lV335Int_postventadetallewwds_143_tfint_all_asesor);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV336Int_postventadetallewwds_144_tfint_all_asesor_sel)), "INT_ALL_Asesor = ?", AV336Int_postventadetallewwds_144_tfint_all_asesor_sel);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV337Int_postventadetallewwds_145_tfint_all_mecanico)), "INT_ALL_Mecanico LIKE ?", lV337Int_postventadetallewwds_145_tfint_all_mecanico);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel)), "INT_ALL_Mecanico = ?", AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel);
+         AddWhere( ! (DateTime.MinValue==AV339Int_postventadetallewwds_147_tfint_fechacreacion), "INT_FechaCreacion >= ?", AV339Int_postventadetallewwds_147_tfint_fechacreacion);
+         AddWhere( ! (DateTime.MinValue==AV340Int_postventadetallewwds_148_tfint_fechacreacion_to), "INT_FechaCreacion <= ?", AV340Int_postventadetallewwds_148_tfint_fechacreacion_to);
+         AddWhere( ! (DateTime.MinValue==AV341Int_postventadetallewwds_149_tfint_ot_fechacierre), "INT_OT_FechaCierre >= ?", AV341Int_postventadetallewwds_149_tfint_ot_fechacierre);
+         AddWhere( ! (DateTime.MinValue==AV342Int_postventadetallewwds_150_tfint_ot_fechacierre_to), "INT_OT_FechaCierre <= ?", AV342Int_postventadetallewwds_150_tfint_ot_fechacierre_to);
+         AddWhere( ! (DateTime.MinValue==AV343Int_postventadetallewwds_151_tfint_uploadfecha), "INT_UploadFecha >= ?", AV343Int_postventadetallewwds_151_tfint_uploadfecha);
+         AddWhere( ! (DateTime.MinValue==AV344Int_postventadetallewwds_152_tfint_uploadfecha_to), "INT_UploadFecha <= ?", AV344Int_postventadetallewwds_152_tfint_uploadfecha_to);
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV346Int_postventadetallewwds_154_tfint_uploadhora_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV345Int_postventadetallewwds_153_tfint_uploadhora)), "INT_UploadHora LIKE ?", lV345Int_postventadetallewwds_153_tfint_uploadhora);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV346Int_postventadetallewwds_154_tfint_uploadhora_sel)), "INT_UploadHora = ?", AV346Int_postventadetallewwds_154_tfint_uploadhora_sel);
+         AddDynamicFilter( AV193Int_postventadetallewwds_1_dynamicfiltersselector1 ,
+                            AV194Int_postventadetallewwds_2_dynamicfiltersoperator1 ,
+                            AV195Int_postventadetallewwds_3_ccsgrupoid1 ,
+                            lV195Int_postventadetallewwds_3_ccsgrupoid1 ,
+                            AV196Int_postventadetallewwds_4_ccscodigo1 ,
+                            AV197Int_postventadetallewwds_5_int_agente1 ,
+                            AV198Int_postventadetallewwds_6_int_tipodocto1 ,
+                            lV198Int_postventadetallewwds_6_int_tipodocto1 ,
+                            AV199Int_postventadetallewwds_7_int_numero1 ,
+                            lV199Int_postventadetallewwds_7_int_numero1 ,
+                            AV200Int_postventadetallewwds_8_int_rut1 ,
+                            lV200Int_postventadetallewwds_8_int_rut1 ,
+                            AV201Int_postventadetallewwds_9_int_ccsnombre1 ,
+                            lV201Int_postventadetallewwds_9_int_ccsnombre1 ,
+                            AV202Int_postventadetallewwds_10_int_ccsempresa1 ,
+                            lV202Int_postventadetallewwds_10_int_ccsempresa1 ,
+                            AV203Int_postventadetallewwds_11_int_nombres1 ,
+                            lV203Int_postventadetallewwds_11_int_nombres1 ,
+                            AV204Int_postventadetallewwds_12_int_clientenora1 ,
+                            lV204Int_postventadetallewwds_12_int_clientenora1 ,
+                            AV205Int_postventadetallewwds_13_int_apellidos1 ,
+                            lV205Int_postventadetallewwds_13_int_apellidos1 ,
+                            AV206Int_postventadetallewwds_14_int_nombreempresa1 ,
+                            lV206Int_postventadetallewwds_14_int_nombreempresa1 ,
+                            AV207Int_postventadetallewwds_15_int_all_linea1 ,
+                            AV208Int_postventadetallewwds_16_int_all_codigo1 ,
+                            lV208Int_postventadetallewwds_16_int_all_codigo1 ,
+                            AV209Int_postventadetallewwds_17_int_all_descripcion1 ,
+                            lV209Int_postventadetallewwds_17_int_all_descripcion1 ,
+                            AV210Int_postventadetallewwds_18_int_all_cantidad1 ,
+                            AV211Int_postventadetallewwds_19_int_all_precio1 ,
+                            AV212Int_postventadetallewwds_20_int_all_descuento1 ,
+                            AV213Int_postventadetallewwds_21_int_all_total1 ,
+                            AV214Int_postventadetallewwds_22_int_all_tiporepuesto1 ,
+                            lV214Int_postventadetallewwds_22_int_all_tiporepuesto1 ,
+                            AV215Int_postventadetallewwds_23_int_all_servicio1 ,
+                            lV215Int_postventadetallewwds_23_int_all_servicio1 ,
+                            AV216Int_postventadetallewwds_24_int_all_asesor1 ,
+                            lV216Int_postventadetallewwds_24_int_all_asesor1 ,
+                            AV217Int_postventadetallewwds_25_int_all_mecanico1 ,
+                            lV217Int_postventadetallewwds_25_int_all_mecanico1 ,
+                            AV218Int_postventadetallewwds_26_int_fechacreacion1 ,
+                            AV219Int_postventadetallewwds_27_int_fechacreacion_to1 ,
+                            AV220Int_postventadetallewwds_28_int_ot_fechacierre1 ,
+                            AV221Int_postventadetallewwds_29_int_ot_fechacierre_to1 ,
+                            AV222Int_postventadetallewwds_30_int_uploadfecha1 ,
+                            AV223Int_postventadetallewwds_31_int_uploadfecha_to1 ,
+                            AV224Int_postventadetallewwds_32_int_uploadhora1 ,
+                            lV224Int_postventadetallewwds_32_int_uploadhora1);
+         if ( AV225Int_postventadetallewwds_33_dynamicfiltersenabled2 )
+         {
+            AddDynamicFilter( AV226Int_postventadetallewwds_34_dynamicfiltersselector2 ,
+                               AV227Int_postventadetallewwds_35_dynamicfiltersoperator2 ,
+                               AV228Int_postventadetallewwds_36_ccsgrupoid2 ,
+                               lV228Int_postventadetallewwds_36_ccsgrupoid2 ,
+                               AV229Int_postventadetallewwds_37_ccscodigo2 ,
+                               AV230Int_postventadetallewwds_38_int_agente2 ,
+                               AV231Int_postventadetallewwds_39_int_tipodocto2 ,
+                               lV231Int_postventadetallewwds_39_int_tipodocto2 ,
+                               AV232Int_postventadetallewwds_40_int_numero2 ,
+                               lV232Int_postventadetallewwds_40_int_numero2 ,
+                               AV233Int_postventadetallewwds_41_int_rut2 ,
+                               lV233Int_postventadetallewwds_41_int_rut2 ,
+                               AV234Int_postventadetallewwds_42_int_ccsnombre2 ,
+                               lV234Int_postventadetallewwds_42_int_ccsnombre2 ,
+                               AV235Int_postventadetallewwds_43_int_ccsempresa2 ,
+                               lV235Int_postventadetallewwds_43_int_ccsempresa2 ,
+                               AV236Int_postventadetallewwds_44_int_nombres2 ,
+                               lV236Int_postventadetallewwds_44_int_nombres2 ,
+                               AV237Int_postventadetallewwds_45_int_clientenora2 ,
+                               lV237Int_postventadetallewwds_45_int_clientenora2 ,
+                               AV238Int_postventadetallewwds_46_int_apellidos2 ,
+                               lV238Int_postventadetallewwds_46_int_apellidos2 ,
+                               AV239Int_postventadetallewwds_47_int_nombreempresa2 ,
+                               lV239Int_postventadetallewwds_47_int_nombreempresa2 ,
+                               AV240Int_postventadetallewwds_48_int_all_linea2 ,
+                               AV241Int_postventadetallewwds_49_int_all_codigo2 ,
+                               lV241Int_postventadetallewwds_49_int_all_codigo2 ,
+                               AV242Int_postventadetallewwds_50_int_all_descripcion2 ,
+                               lV242Int_postventadetallewwds_50_int_all_descripcion2 ,
+                               AV243Int_postventadetallewwds_51_int_all_cantidad2 ,
+                               AV244Int_postventadetallewwds_52_int_all_precio2 ,
+                               AV245Int_postventadetallewwds_53_int_all_descuento2 ,
+                               AV246Int_postventadetallewwds_54_int_all_total2 ,
+                               AV247Int_postventadetallewwds_55_int_all_tiporepuesto2 ,
+                               lV247Int_postventadetallewwds_55_int_all_tiporepuesto2 ,
+                               AV248Int_postventadetallewwds_56_int_all_servicio2 ,
+                               lV248Int_postventadetallewwds_56_int_all_servicio2 ,
+                               AV249Int_postventadetallewwds_57_int_all_asesor2 ,
+                               lV249Int_postventadetallewwds_57_int_all_asesor2 ,
+                               AV250Int_postventadetallewwds_58_int_all_mecanico2 ,
+                               lV250Int_postventadetallewwds_58_int_all_mecanico2 ,
+                               AV251Int_postventadetallewwds_59_int_fechacreacion2 ,
+                               AV252Int_postventadetallewwds_60_int_fechacreacion_to2 ,
+                               AV253Int_postventadetallewwds_61_int_ot_fechacierre2 ,
+                               AV254Int_postventadetallewwds_62_int_ot_fechacierre_to2 ,
+                               AV255Int_postventadetallewwds_63_int_uploadfecha2 ,
+                               AV256Int_postventadetallewwds_64_int_uploadfecha_to2 ,
+                               AV257Int_postventadetallewwds_65_int_uploadhora2 ,
+                               lV257Int_postventadetallewwds_65_int_uploadhora2);
+         }
+         if ( AV258Int_postventadetallewwds_66_dynamicfiltersenabled3 )
+         {
+            AddDynamicFilter( AV259Int_postventadetallewwds_67_dynamicfiltersselector3 ,
+                               AV260Int_postventadetallewwds_68_dynamicfiltersoperator3 ,
+                               AV261Int_postventadetallewwds_69_ccsgrupoid3 ,
+                               lV261Int_postventadetallewwds_69_ccsgrupoid3 ,
+                               AV262Int_postventadetallewwds_70_ccscodigo3 ,
+                               AV263Int_postventadetallewwds_71_int_agente3 ,
+                               AV264Int_postventadetallewwds_72_int_tipodocto3 ,
+                               lV264Int_postventadetallewwds_72_int_tipodocto3 ,
+                               AV265Int_postventadetallewwds_73_int_numero3 ,
+                               lV265Int_postventadetallewwds_73_int_numero3 ,
+                               AV266Int_postventadetallewwds_74_int_rut3 ,
+                               lV266Int_postventadetallewwds_74_int_rut3 ,
+                               AV267Int_postventadetallewwds_75_int_ccsnombre3 ,
+                               lV267Int_postventadetallewwds_75_int_ccsnombre3 ,
+                               AV268Int_postventadetallewwds_76_int_ccsempresa3 ,
+                               lV268Int_postventadetallewwds_76_int_ccsempresa3 ,
+                               AV269Int_postventadetallewwds_77_int_nombres3 ,
+                               lV269Int_postventadetallewwds_77_int_nombres3 ,
+                               AV270Int_postventadetallewwds_78_int_clientenora3 ,
+                               lV270Int_postventadetallewwds_78_int_clientenora3 ,
+                               AV271Int_postventadetallewwds_79_int_apellidos3 ,
+                               lV271Int_postventadetallewwds_79_int_apellidos3 ,
+                               AV272Int_postventadetallewwds_80_int_nombreempresa3 ,
+                               lV272Int_postventadetallewwds_80_int_nombreempresa3 ,
+                               AV273Int_postventadetallewwds_81_int_all_linea3 ,
+                               AV274Int_postventadetallewwds_82_int_all_codigo3 ,
+                               lV274Int_postventadetallewwds_82_int_all_codigo3 ,
+                               AV275Int_postventadetallewwds_83_int_all_descripcion3 ,
+                               lV275Int_postventadetallewwds_83_int_all_descripcion3 ,
+                               AV276Int_postventadetallewwds_84_int_all_cantidad3 ,
+                               AV277Int_postventadetallewwds_85_int_all_precio3 ,
+                               AV278Int_postventadetallewwds_86_int_all_descuento3 ,
+                               AV279Int_postventadetallewwds_87_int_all_total3 ,
+                               AV280Int_postventadetallewwds_88_int_all_tiporepuesto3 ,
+                               lV280Int_postventadetallewwds_88_int_all_tiporepuesto3 ,
+                               AV281Int_postventadetallewwds_89_int_all_servicio3 ,
+                               lV281Int_postventadetallewwds_89_int_all_servicio3 ,
+                               AV282Int_postventadetallewwds_90_int_all_asesor3 ,
+                               lV282Int_postventadetallewwds_90_int_all_asesor3 ,
+                               AV283Int_postventadetallewwds_91_int_all_mecanico3 ,
+                               lV283Int_postventadetallewwds_91_int_all_mecanico3 ,
+                               AV284Int_postventadetallewwds_92_int_fechacreacion3 ,
+                               AV285Int_postventadetallewwds_93_int_fechacreacion_to3 ,
+                               AV286Int_postventadetallewwds_94_int_ot_fechacierre3 ,
+                               AV287Int_postventadetallewwds_95_int_ot_fechacierre_to3 ,
+                               AV288Int_postventadetallewwds_96_int_uploadfecha3 ,
+                               AV289Int_postventadetallewwds_97_int_uploadfecha_to3 ,
+                               AV290Int_postventadetallewwds_98_int_uploadhora3 ,
+                               lV290Int_postventadetallewwds_98_int_uploadhora3);
+         }
+         if ( ( AV29OrderedBy >= 1 ) && ( AV29OrderedBy <= 28 ) )
+         {
+            scmdbuf = scmdbuf + " ORDER BY " + GXOrderColumns[AV29OrderedBy-1] + ( AV30OrderedDsc ? " DESC" : "");
+         }
+         else
+         {
+            scmdbuf = scmdbuf + " ORDER BY tbCountry, CCSGrupoID, CCSCodigo, INT_Agente, INT_TipoDocto, INT_Numero, INT_ALL_Linea";
+         }
+      }
+
+      private void AddWhere( bool bApply ,
+                             string sCondition ,
+                             Object oParm )
+      {
+         if ( bApply )
+         {
+            scmdbuf = scmdbuf + ( String.IsNullOrEmpty(scmdbuf) ? " WHERE (" : " and (" ) + sCondition + ")";
+            GXv_Object3.Add(oParm);
+         }
+      }
+
+      // Text: operator 0 begins with the value, 1 contains it.
+      private void AddLike( short nOperator ,
+                            string sColumn ,
+                            string sValue ,
+                            string lVValue )
+      {
+         AddWhere( ( nOperator == 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( sValue)), sColumn + " LIKE ?", lVValue);
+         AddWhere( ( nOperator == 1 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( sValue)), sColumn + " LIKE '%' || ?", lVValue);
+      }
+
+      // Numbers: operator 0 is less than the value, 1 equal to it, 2 greater than it.
+      private void AddCompare( short nOperator ,
+                               string sColumn ,
+                               decimal nValue )
+      {
+         AddWhere( ( nOperator == 0 ) && ( nValue != 0 ), sColumn + " < ?", nValue);
+         AddWhere( ( nOperator == 1 ) && ( nValue != 0 ), sColumn + " = ?", nValue);
+         AddWhere( ( nOperator == 2 ) && ( nValue != 0 ), sColumn + " > ?", nValue);
+      }
+
+      // The conditions of one dynamic filter slot: on the field its selector names, when its value is
+      // not empty.
+      private void AddDynamicFilter( string aP0_DynamicFiltersSelector ,
+                                     short aP1_DynamicFiltersOperator ,
+                                     string aP2_CCSGrupoID ,
+                                     string aP3_lVCCSGrupoID ,
+                                     int aP4_CCSCodigo ,
+                                     int aP5_INT_Agente ,
+                                     string aP6_INT_TipoDocto ,
+                                     string aP7_lVINT_TipoDocto ,
+                                     string aP8_INT_Numero ,
+                                     string aP9_lVINT_Numero ,
+                                     string aP10_INT_Rut ,
+                                     string aP11_lVINT_Rut ,
+                                     string aP12_INT_CCSNombre ,
+                                     string aP13_lVINT_CCSNombre ,
+                                     string aP14_INT_CCSEmpresa ,
+                                     string aP15_lVINT_CCSEmpresa ,
+                                     string aP16_INT_Nombres ,
+                                     string aP17_lVINT_Nombres ,
+                                     string aP18_INT_ClienteNORA ,
+                                     string aP19_lVINT_ClienteNORA ,
+                                     string aP20_INT_Apellidos ,
+                                     string aP21_lVINT_Apellidos ,
+                                     string aP22_INT_NombreEmpresa ,
+                                     string aP23_lVINT_NombreEmpresa ,
+                                     short aP24_INT_ALL_Linea ,
+                                     string aP25_INT_ALL_Codigo ,
+                                     string aP26_lVINT_ALL_Codigo ,
+                                     string aP27_INT_ALL_Descripcion ,
+                                     string aP28_lVINT_ALL_Descripcion ,
+                                     decimal aP29_INT_ALL_Cantidad ,
+                                     decimal aP30_INT_ALL_Precio ,
+                                     decimal aP31_INT_ALL_Descuento ,
+                                     decimal aP32_INT_ALL_Total ,
+                                     string aP33_INT_ALL_TipoRepuesto ,
+                                     string aP34_lVINT_ALL_TipoRepuesto ,
+                                     string aP35_INT_ALL_Servicio ,
+                                     string aP36_lVINT_ALL_Servicio ,
+                                     string aP37_INT_ALL_Asesor ,
+                                     string aP38_lVINT_ALL_Asesor ,
+                                     string aP39_INT_ALL_Mecanico ,
+                                     string aP40_lVINT_ALL_Mecanico ,
+                                     DateTime aP41_INT_FechaCreacion ,
+                                     DateTime aP42_INT_FechaCreacion_To ,
+                                     DateTime aP43_INT_OT_FechaCierre ,
+                                     DateTime aP44_INT_OT_FechaCierre_To ,
+                                     DateTime aP45_INT_UploadFecha ,
+                                     DateTime aP46_INT_UploadFecha_To ,
+                                     string aP47_INT_UploadHora ,
+                                     string aP48_lVINT_UploadHora )
+      {
+         if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "CCSGRUPOID") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "CCSGrupoID", aP2_CCSGrupoID, aP3_lVCCSGrupoID);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "CCSCODIGO") == 0 )
+         {
+            AddCompare( aP1_DynamicFiltersOperator, "CCSCodigo", aP4_CCSCodigo);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_AGENTE") == 0 )
+         {
+            AddCompare( aP1_DynamicFiltersOperator, "INT_Agente", aP5_INT_Agente);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_TIPODOCTO") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_TipoDocto", aP6_INT_TipoDocto, aP7_lVINT_TipoDocto);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_NUMERO") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_Numero", aP8_INT_Numero, aP9_lVINT_Numero);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_RUT") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_Rut", aP10_INT_Rut, aP11_lVINT_Rut);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_CCSNOMBRE") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_CCSNombre", aP12_INT_CCSNombre, aP13_lVINT_CCSNombre);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_CCSEMPRESA") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_CCSEmpresa", aP14_INT_CCSEmpresa, aP15_lVINT_CCSEmpresa);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_NOMBRES") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_Nombres", aP16_INT_Nombres, aP17_lVINT_Nombres);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_CLIENTENORA") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_ClienteNORA", aP18_INT_ClienteNORA, aP19_lVINT_ClienteNORA);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_APELLIDOS") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_Apellidos", aP20_INT_Apellidos, aP21_lVINT_Apellidos);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_NOMBREEMPRESA") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_NombreEmpresa", aP22_INT_NombreEmpresa, aP23_lVINT_NombreEmpresa);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_LINEA") == 0 )
+         {
+            AddCompare( aP1_DynamicFiltersOperator, "INT_ALL_Linea", aP24_INT_ALL_Linea);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_CODIGO") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_ALL_Codigo", aP25_INT_ALL_Codigo, aP26_lVINT_ALL_Codigo);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_DESCRIPCION") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_ALL_Descripcion", aP27_INT_ALL_Descripcion, aP28_lVINT_ALL_Descripcion);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_CANTIDAD") == 0 )
+         {
+            AddCompare( aP1_DynamicFiltersOperator, "INT_ALL_Cantidad", aP29_INT_ALL_Cantidad);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_PRECIO") == 0 )
+         {
+            AddCompare( aP1_DynamicFiltersOperator, "INT_ALL_Precio", aP30_INT_ALL_Precio);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_DESCUENTO") == 0 )
+         {
+            AddCompare( aP1_DynamicFiltersOperator, "INT_ALL_Descuento", aP31_INT_ALL_Descuento);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_TOTAL") == 0 )
+         {
+            AddCompare( aP1_DynamicFiltersOperator, "INT_ALL_Total", aP32_INT_ALL_Total);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_TIPOREPUESTO") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_ALL_TipoRepuesto", aP33_INT_ALL_TipoRepuesto, aP34_lVINT_ALL_TipoRepuesto);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_SERVICIO") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_ALL_Servicio", aP35_INT_ALL_Servicio, aP36_lVINT_ALL_Servicio);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_ASESOR") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_ALL_Asesor", aP37_INT_ALL_Asesor, aP38_lVINT_ALL_Asesor);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_ALL_MECANICO") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_ALL_Mecanico", aP39_INT_ALL_Mecanico, aP40_lVINT_ALL_Mecanico);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_FECHACREACION") == 0 )
+         {
+            AddWhere( ! (DateTime.MinValue==aP41_INT_FechaCreacion), "INT_FechaCreacion >= ?", aP41_INT_FechaCreacion);
+            AddWhere( ! (DateTime.MinValue==aP42_INT_FechaCreacion_To), "INT_FechaCreacion <= ?", aP42_INT_FechaCreacion_To);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_OT_FECHACIERRE") == 0 )
+         {
+            AddWhere( ! (DateTime.MinValue==aP43_INT_OT_FechaCierre), "INT_OT_FechaCierre >= ?", aP43_INT_OT_FechaCierre);
+            AddWhere( ! (DateTime.MinValue==aP44_INT_OT_FechaCierre_To), "INT_OT_FechaCierre <= ?", aP44_INT_OT_FechaCierre_To);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_UPLOADFECHA") == 0 )
+         {
+            AddWhere( ! (DateTime.MinValue==aP45_INT_UploadFecha), "INT_UploadFecha >= ?", aP45_INT_UploadFecha);
+            AddWhere( ! (DateTime.MinValue==aP46_INT_UploadFecha_To), "INT_UploadFecha <= ?", aP46_INT_UploadFecha_To);
+         }
+         else if ( StringUtil.StrCmp(aP0_DynamicFiltersSelector, "INT_UPLOADHORA") == 0 )
+         {
+            AddLike( aP1_DynamicFiltersOperator, "INT_UploadHora", aP47_INT_UploadHora, aP48_lVINT_UploadHora);
+         }
+      }
+
+      private short AV194Int_postventadetallewwds_2_dynamicfiltersoperator1 ;
+      private short AV207Int_postventadetallewwds_15_int_all_linea1 ;
+      private short AV227Int_postventadetallewwds_35_dynamicfiltersoperator2 ;
+      private short AV240Int_postventadetallewwds_48_int_all_linea2 ;
+      private short AV260Int_postventadetallewwds_68_dynamicfiltersoperator3 ;
+      private short AV273Int_postventadetallewwds_81_int_all_linea3 ;
+      private short AV317Int_postventadetallewwds_125_tfint_all_linea ;
+      private short AV318Int_postventadetallewwds_126_tfint_all_linea_to ;
+      private int AV196Int_postventadetallewwds_4_ccscodigo1 ;
+      private int AV197Int_postventadetallewwds_5_int_agente1 ;
+      private int AV229Int_postventadetallewwds_37_ccscodigo2 ;
+      private int AV230Int_postventadetallewwds_38_int_agente2 ;
+      private int AV262Int_postventadetallewwds_70_ccscodigo3 ;
+      private int AV263Int_postventadetallewwds_71_int_agente3 ;
+      private int AV295Int_postventadetallewwds_103_tfccscodigo ;
+      private int AV296Int_postventadetallewwds_104_tfccscodigo_to ;
+      private int AV297Int_postventadetallewwds_105_tfint_agente ;
+      private int AV298Int_postventadetallewwds_106_tfint_agente_to ;
+      private decimal AV210Int_postventadetallewwds_18_int_all_cantidad1 ;
+      private decimal AV211Int_postventadetallewwds_19_int_all_precio1 ;
+      private decimal AV212Int_postventadetallewwds_20_int_all_descuento1 ;
+      private decimal AV213Int_postventadetallewwds_21_int_all_total1 ;
+      private decimal AV243Int_postventadetallewwds_51_int_all_cantidad2 ;
+      private decimal AV244Int_postventadetallewwds_52_int_all_precio2 ;
+      private decimal AV245Int_postventadetallewwds_53_int_all_descuento2 ;
+      private decimal AV246Int_postventadetallewwds_54_int_all_total2 ;
+      private decimal AV276Int_postventadetallewwds_84_int_all_cantidad3 ;
+      private decimal AV277Int_postventadetallewwds_85_int_all_precio3 ;
+      private decimal AV278Int_postventadetallewwds_86_int_all_descuento3 ;
+      private decimal AV279Int_postventadetallewwds_87_int_all_total3 ;
+      private decimal AV323Int_postventadetallewwds_131_tfint_all_cantidad ;
+      private decimal AV324Int_postventadetallewwds_132_tfint_all_cantidad_to ;
+      private decimal AV325Int_postventadetallewwds_133_tfint_all_precio ;
+      private decimal AV326Int_postventadetallewwds_134_tfint_all_precio_to ;
+      private decimal AV327Int_postventadetallewwds_135_tfint_all_descuento ;
+      private decimal AV328Int_postventadetallewwds_136_tfint_all_descuento_to ;
+      private decimal AV329Int_postventadetallewwds_137_tfint_all_total ;
+      private decimal AV330Int_postventadetallewwds_138_tfint_all_total_to ;
+      private bool AV225Int_postventadetallewwds_33_dynamicfiltersenabled2 ;
+      private bool AV258Int_postventadetallewwds_66_dynamicfiltersenabled3 ;
+      private List<Object> GXv_Object3 ;
+      private static readonly string[] GXOrderColumns = new string[] {"tbCountry", "CCSGrupoID", "CCSCodigo", "INT_Agente", "INT_TipoDocto", "INT_Numero", "INT_Rut", "INT_CCSNombre", "INT_CCSEmpresa", "INT_Nombres", "INT_ClienteNORA", "INT_Apellidos", "INT_NombreEmpresa", "INT_ALL_Linea", "INT_ALL_Codigo", "INT_ALL_Descripcion", "INT_ALL_Cantidad", "INT_ALL_Precio", "INT_ALL_Descuento", "INT_ALL_Total", "INT_ALL_TipoRepuesto", "INT_ALL_Servicio", "INT_ALL_Asesor", "INT_ALL_Mecanico", "INT_FechaCreacion", "INT_OT_FechaCierre", "INT_UploadFecha", "INT_UploadHora"} ;
       private short AV29OrderedBy ;
       private short AV32DynamicFiltersOperator1 ;
       private short AV40DynamicFiltersOperator2 ;
