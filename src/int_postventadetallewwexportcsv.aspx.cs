@@ -1899,7 +1899,6 @@ namespace GeneXus.Programs
    public class int_postventadetallewwexportcsv__default : DataStoreHelperBase
    {
       public override string getDynamicStatement( int cursor ,
-                                                  GxContext context ,
                                                   Object[] dynConstraints )
       {
          return "SELECT tbCountry, INT_UploadHora, INT_UploadFecha, INT_OT_FechaCierre, INT_FechaCreacion, INT_ALL_Mecanico, INT_ALL_Asesor, INT_ALL_Servicio, INT_ALL_TipoRepuesto, INT_ALL_Total, INT_ALL_Descuento, INT_ALL_Precio, INT_ALL_Cantidad, INT_ALL_Descripcion, INT_ALL_Codigo, INT_ALL_Linea, INT_NombreEmpresa, INT_Apellidos, INT_ClienteNORA, INT_Nombres, INT_CCSEmpresa, INT_CCSNombre, INT_Rut, INT_Numero, INT_TipoDocto, INT_Agente, CCSCodigo, CCSGrupoID FROM INT_POSTVENTADETALLE" + (string)dynConstraints[0] ;

@@ -9,7 +9,7 @@ namespace GeneXus.Data.NTier
 {
    public abstract class DataStoreHelperBase
    {
-      public abstract string getDynamicStatement( int cursor, GxContext context, Object[] dynConstraints );
+      public abstract string getDynamicStatement( int cursor, Object[] dynConstraints );
 
       public abstract void getResults( int cursor, IFieldGetter rslt, Object[] buf );
    }
@@ -52,7 +52,7 @@ namespace GeneXus.Data.NTier
       {
          close(cursor);
          SqliteCommand command = context.GetConnection().CreateCommand();
-         command.CommandText = helper.getDynamicStatement(cursor, context, constraints[cursor]);
+         command.CommandText = helper.getDynamicStatement(cursor, constraints[cursor]);
          foreach ( Object parm in parms )
          {
             Object value = parm is DateTime ? ((DateTime)parm).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : parm is decimal ? (Object)(double)(decimal)parm : parm;

@@ -43,7 +43,11 @@ namespace GeneXus.Utils
          foreach ( XElement child in element.Elements() )
          {
             PropertyInfo property = Property(sdt.GetType(), child.Name.LocalName);
-            IGxCollection items = property == null ? null : property.GetValue(sdt) as IGxCollection;
+            if ( property == null )
+            {
+               continue;
+            }
+            IGxCollection items = property.GetValue(sdt) as IGxCollection;
             if ( items != null )
             {
                foreach ( XElement itemElement in child.Elements() )
@@ -51,7 +55,7 @@ namespace GeneXus.Utils
                   Read(items.AddNew(context), itemElement);
                }
             }
-            else if ( property != null && child.Value.Length > 0 )
+            else if ( child.Value.Length > 0 )
             {
                property.SetValue(sdt, Convert.ChangeType(child.Value, property.PropertyType, CultureInfo.InvariantCulture));
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Hosting;
@@ -55,7 +56,7 @@ namespace ExportTests
          }
          object[] values = new object[row.Count];
          row.Values.CopyTo(values, 0);
-         Sql("INSERT INTO INT_POSTVENTADETALLE (" + String.Join(",", row.Keys) + ") VALUES (" + String.Join(",", new string[row.Count]).Replace(",", "?,") + "?)", values);
+         Sql("INSERT INTO INT_POSTVENTADETALLE (" + String.Join(",", row.Keys) + ") VALUES (" + String.Join(",", Enumerable.Repeat("?", row.Count)) + ")", values);
       }
 
       public void Save( string key, string value )

@@ -43,7 +43,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
    public class loadcolumnsselectorstate__default : DataStoreHelperBase
    {
       public override string getDynamicStatement( int cursor ,
-                                                  GxContext context ,
                                                   Object[] dynConstraints )
       {
          return "SELECT UserCustomizationsValue FROM UserCustomizations WHERE UserCustomizationsKey = ?" ;
