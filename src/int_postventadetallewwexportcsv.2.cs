@@ -34,9 +34,9 @@ namespace GeneXus.Programs {
 					// name whatever filters were applied.
 					AV28HttpResponse.AppendHeader("Content-Disposition", "attachment;filename=INT_POSTVENTADETALLEWWExportCSV.csv");
 				}
-				// AddFile takes the absolute path, so the file has to stay on disk until the
-				// response has been sent.
+				// AddFile reads the file into the response, so the file is deleted right after.
 				AV28HttpResponse.AddFile(AV11TextFile.GetAbsoluteName());
+				AV11TextFile.Delete();
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace GeneXus.Programs
       {
          /* 'OPENFILE' Routine */
          returnInSub = false;
-         AV12Filename = "INT_POSTVENTADETALLEWWExportCSV.csv";
+         AV12Filename = "INT_POSTVENTADETALLEWWExportCSV" + Guid.NewGuid( ).ToString() + ".csv";
          AV11TextFile.Source = AV12Filename;
          AV11TextFile.OpenWrite();
          S121 ();

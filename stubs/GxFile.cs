@@ -33,6 +33,11 @@ namespace GeneXus.Utils
          Run(() => writer.WriteLine(line));
       }
 
+      public void Delete( )
+      {
+         Run(() => File.Delete(GetAbsoluteName()));
+      }
+
       public void Close( )
       {
          if ( writer != null )

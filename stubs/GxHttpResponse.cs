@@ -19,7 +19,7 @@ namespace GeneXus.Http.Server
 
       public void AddFile( string fileName )
       {
-         context.HttpContext.Response.WriteFile(fileName);
+         context.HttpContext.Response.WriteFile(fileName, true);
       }
 
       public void AddString( string value )

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Xunit;
 
@@ -30,6 +31,24 @@ namespace ExportTests
       }
 
       [Fact]
+      public void TwoExportsAtOnceEachSendTheirOwnRowsAndLeaveNoFile( )
+      {
+         using ( ExportSite site = new ExportSite() )
+         {
+            site.Row("INT_Numero", "CL1");
+            site.Row("tbCountry", "AR", "INT_Numero", "AR1");
+
+            Func<ExportSite.Response> first = site.Send();
+            site.Session["INT_POSTVENTADETALLEWWGridState"] = "<WWPGridState><FilterValues><FilterValue><Name>TFTBCOUNTRY_SEL</Name><Value>AR</Value></FilterValue></FilterValues></WWPGridState>";
+            ExportSite.Response second = site.Get();
+
+            Assert.StartsWith("AR;G;1;1;FA;AR1;", second.Lines[1]);
+            Assert.Equal(new[] { AllTitles, "CL;G;1;1;FA;CL1;R;;;;;;;1;;;0.00;0.00;0.00;0.00;;;;;;;;" }, first().Lines);
+            Assert.Empty(Directory.GetFiles(site.Folder, "*.csv"));
+         }
+      }
+
+      [Fact]
       public void AnAjaxRequestGetsTheSameBodyWithoutDownloadHeaders( )
       {
          using ( ExportSite site = new ExportSite() )
@@ -49,13 +68,13 @@ namespace ExportTests
       {
          using ( ExportSite site = new ExportSite() )
          {
-            site.Row();
-            Directory.CreateDirectory(Path.Combine(site.Folder, "INT_POSTVENTADETALLEWWExportCSV.csv"));
+            Directory.Delete(site.Folder, true);
 
             ExportSite.Response response = site.Get();
+            Directory.CreateDirectory(site.Folder);
 
             Assert.False(response.Headers.ContainsKey("Content-Disposition"));
-            Assert.Contains("INT_POSTVENTADETALLEWWExportCSV.csv", response.Body);
+            Assert.Contains(Path.Combine(site.Folder, "INT_POSTVENTADETALLEWWExportCSV"), response.Body);
             Assert.DoesNotContain("Pais", response.Body);
          }
       }

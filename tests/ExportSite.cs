@@ -66,6 +66,12 @@ namespace ExportTests
 
       public Response Get( bool ajax = false )
       {
+         return Send(ajax)();
+      }
+
+      // Runs a request; the function it returns sends the response, as the host does when the handler is done.
+      public Func<Response> Send( bool ajax = false )
+      {
          Request request = new Request(Folder, ajax);
          HttpContext context = new HttpContext(request);
          SessionStateItemCollection items = new SessionStateItemCollection();
@@ -75,8 +81,10 @@ namespace ExportTests
          }
          SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", items, new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
          ((IHttpHandler)new GeneXus.Programs.int_postventadetallewwexportcsv()).ProcessRequest(context);
-         context.Response.Flush();
-         return new Response { Headers = request.Headers, Body = Encoding.UTF8.GetString(request.Body.ToArray()) };
+         return () => {
+            context.Response.Flush();
+            return new Response { Headers = request.Headers, Body = Encoding.UTF8.GetString(request.Body.ToArray()) };
+         };
       }
 
       public class Response
