@@ -998,38 +998,25 @@ namespace GeneXus.Programs
          // is a parameter, bound in the order of the "?" marks.
          scmdbuf = "";
          GXv_Object3 = new List<Object>();
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV292Int_postventadetallewwds_100_tftbcountry_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV291Int_postventadetallewwds_99_tftbcountry)), "tbCountry LIKE ?", lV291Int_postventadetallewwds_99_tftbcountry);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV292Int_postventadetallewwds_100_tftbcountry_sel)), "tbCountry = ?", AV292Int_postventadetallewwds_100_tftbcountry_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV294Int_postventadetallewwds_102_tfccsgrupoid_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV293Int_postventadetallewwds_101_tfccsgrupoid)), "CCSGrupoID LIKE ?", lV293Int_postventadetallewwds_101_tfccsgrupoid);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV294Int_postventadetallewwds_102_tfccsgrupoid_sel)), "CCSGrupoID = ?", AV294Int_postventadetallewwds_102_tfccsgrupoid_sel);
+         AddTextFilter( "tbCountry", AV291Int_postventadetallewwds_99_tftbcountry, lV291Int_postventadetallewwds_99_tftbcountry, AV292Int_postventadetallewwds_100_tftbcountry_sel);
+         AddTextFilter( "CCSGrupoID", AV293Int_postventadetallewwds_101_tfccsgrupoid, lV293Int_postventadetallewwds_101_tfccsgrupoid, AV294Int_postventadetallewwds_102_tfccsgrupoid_sel);
          AddWhere( ! (0==AV295Int_postventadetallewwds_103_tfccscodigo), "CCSCodigo >= ?", AV295Int_postventadetallewwds_103_tfccscodigo);
          AddWhere( ! (0==AV296Int_postventadetallewwds_104_tfccscodigo_to), "CCSCodigo <= ?", AV296Int_postventadetallewwds_104_tfccscodigo_to);
          AddWhere( ! (0==AV297Int_postventadetallewwds_105_tfint_agente), "INT_Agente >= ?", AV297Int_postventadetallewwds_105_tfint_agente);
          AddWhere( ! (0==AV298Int_postventadetallewwds_106_tfint_agente_to), "INT_Agente <= ?", AV298Int_postventadetallewwds_106_tfint_agente_to);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV300Int_postventadetallewwds_108_tfint_tipodocto_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV299Int_postventadetallewwds_107_tfint_tipodocto)), "INT_TipoDocto LIKE ?", lV299Int_postventadetallewwds_107_tfint_tipodocto);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV300Int_postventadetallewwds_108_tfint_tipodocto_sel)), "INT_TipoDocto = ?", AV300Int_postventadetallewwds_108_tfint_tipodocto_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV302Int_postventadetallewwds_110_tfint_numero_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV301Int_postventadetallewwds_109_tfint_numero)), "INT_Numero LIKE ?", lV301Int_postventadetallewwds_109_tfint_numero);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV302Int_postventadetallewwds_110_tfint_numero_sel)), "INT_Numero = ?", AV302Int_postventadetallewwds_110_tfint_numero_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV304Int_postventadetallewwds_112_tfint_rut_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV303Int_postventadetallewwds_111_tfint_rut)), "INT_Rut LIKE ?", lV303Int_postventadetallewwds_111_tfint_rut);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV304Int_postventadetallewwds_112_tfint_rut_sel)), "INT_Rut = ?", AV304Int_postventadetallewwds_112_tfint_rut_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV305Int_postventadetallewwds_113_tfint_ccsnombre)), "INT_CCSNombre LIKE ?", lV305Int_postventadetallewwds_113_tfint_ccsnombre);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel)), "INT_CCSNombre = ?", AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV307Int_postventadetallewwds_115_tfint_ccsempresa)), "INT_CCSEmpresa LIKE ?", lV307Int_postventadetallewwds_115_tfint_ccsempresa);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel)), "INT_CCSEmpresa = ?", AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV310Int_postventadetallewwds_118_tfint_nombres_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV309Int_postventadetallewwds_117_tfint_nombres)), "INT_Nombres LIKE ?", lV309Int_postventadetallewwds_117_tfint_nombres);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV310Int_postventadetallewwds_118_tfint_nombres_sel)), "INT_Nombres = ?", AV310Int_postventadetallewwds_118_tfint_nombres_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV312Int_postventadetallewwds_120_tfint_clientenora_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV311Int_postventadetallewwds_119_tfint_clientenora)), "INT_ClienteNORA LIKE ?", lV311Int_postventadetallewwds_119_tfint_clientenora);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV312Int_postventadetallewwds_120_tfint_clientenora_sel)), "INT_ClienteNORA = ?", AV312Int_postventadetallewwds_120_tfint_clientenora_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV314Int_postventadetallewwds_122_tfint_apellidos_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV313Int_postventadetallewwds_121_tfint_apellidos)), "INT_Apellidos LIKE ?", lV313Int_postventadetallewwds_121_tfint_apellidos);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV314Int_postventadetallewwds_122_tfint_apellidos_sel)), "INT_Apellidos = ?", AV314Int_postventadetallewwds_122_tfint_apellidos_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV315Int_postventadetallewwds_123_tfint_nombreempresa)), "INT_NombreEmpresa LIKE ?", lV315Int_postventadetallewwds_123_tfint_nombreempresa);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel)), "INT_NombreEmpresa = ?", AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel);
+         AddTextFilter( "INT_TipoDocto", AV299Int_postventadetallewwds_107_tfint_tipodocto, lV299Int_postventadetallewwds_107_tfint_tipodocto, AV300Int_postventadetallewwds_108_tfint_tipodocto_sel);
+         AddTextFilter( "INT_Numero", AV301Int_postventadetallewwds_109_tfint_numero, lV301Int_postventadetallewwds_109_tfint_numero, AV302Int_postventadetallewwds_110_tfint_numero_sel);
+         AddTextFilter( "INT_Rut", AV303Int_postventadetallewwds_111_tfint_rut, lV303Int_postventadetallewwds_111_tfint_rut, AV304Int_postventadetallewwds_112_tfint_rut_sel);
+         AddTextFilter( "INT_CCSNombre", AV305Int_postventadetallewwds_113_tfint_ccsnombre, lV305Int_postventadetallewwds_113_tfint_ccsnombre, AV306Int_postventadetallewwds_114_tfint_ccsnombre_sel);
+         AddTextFilter( "INT_CCSEmpresa", AV307Int_postventadetallewwds_115_tfint_ccsempresa, lV307Int_postventadetallewwds_115_tfint_ccsempresa, AV308Int_postventadetallewwds_116_tfint_ccsempresa_sel);
+         AddTextFilter( "INT_Nombres", AV309Int_postventadetallewwds_117_tfint_nombres, lV309Int_postventadetallewwds_117_tfint_nombres, AV310Int_postventadetallewwds_118_tfint_nombres_sel);
+         AddTextFilter( "INT_ClienteNORA", AV311Int_postventadetallewwds_119_tfint_clientenora, lV311Int_postventadetallewwds_119_tfint_clientenora, AV312Int_postventadetallewwds_120_tfint_clientenora_sel);
+         AddTextFilter( "INT_Apellidos", AV313Int_postventadetallewwds_121_tfint_apellidos, lV313Int_postventadetallewwds_121_tfint_apellidos, AV314Int_postventadetallewwds_122_tfint_apellidos_sel);
+         AddTextFilter( "INT_NombreEmpresa", AV315Int_postventadetallewwds_123_tfint_nombreempresa, lV315Int_postventadetallewwds_123_tfint_nombreempresa, AV316Int_postventadetallewwds_124_tfint_nombreempresa_sel);
          AddWhere( ! (0==AV317Int_postventadetallewwds_125_tfint_all_linea), "INT_ALL_Linea >= ?", AV317Int_postventadetallewwds_125_tfint_all_linea);
          AddWhere( ! (0==AV318Int_postventadetallewwds_126_tfint_all_linea_to), "INT_ALL_Linea <= ?", AV318Int_postventadetallewwds_126_tfint_all_linea_to);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV320Int_postventadetallewwds_128_tfint_all_codigo_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV319Int_postventadetallewwds_127_tfint_all_codigo)), "INT_ALL_Codigo LIKE ?", lV319Int_postventadetallewwds_127_tfint_all_codigo);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV320Int_postventadetallewwds_128_tfint_all_codigo_sel)), "INT_ALL_Codigo = ?", AV320Int_postventadetallewwds_128_tfint_all_codigo_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV321Int_postventadetallewwds_129_tfint_all_descripcion)), "INT_ALL_Descripcion LIKE ?", lV321Int_postventadetallewwds_129_tfint_all_descripcion);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel)), "INT_ALL_Descripcion = ?", AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel);
+         AddTextFilter( "INT_ALL_Codigo", AV319Int_postventadetallewwds_127_tfint_all_codigo, lV319Int_postventadetallewwds_127_tfint_all_codigo, AV320Int_postventadetallewwds_128_tfint_all_codigo_sel);
+         AddTextFilter( "INT_ALL_Descripcion", AV321Int_postventadetallewwds_129_tfint_all_descripcion, lV321Int_postventadetallewwds_129_tfint_all_descripcion, AV322Int_postventadetallewwds_130_tfint_all_descripcion_sel);
          AddWhere( ! (0==AV323Int_postventadetallewwds_131_tfint_all_cantidad), "INT_ALL_Cantidad >= ?", AV323Int_postventadetallewwds_131_tfint_all_cantidad);
          AddWhere( ! (0==AV324Int_postventadetallewwds_132_tfint_all_cantidad_to), "INT_ALL_Cantidad <= ?", AV324Int_postventadetallewwds_132_tfint_all_cantidad_to);
          AddWhere( ! (0==AV325Int_postventadetallewwds_133_tfint_all_precio), "INT_ALL_Precio >= ?", AV325Int_postventadetallewwds_133_tfint_all_precio);
@@ -1038,22 +1025,17 @@ namespace GeneXus.Programs
          AddWhere( ! (0==AV328Int_postventadetallewwds_136_tfint_all_descuento_to), "INT_ALL_Descuento <= ?", AV328Int_postventadetallewwds_136_tfint_all_descuento_to);
          AddWhere( ! (0==AV329Int_postventadetallewwds_137_tfint_all_total), "INT_ALL_Total >= ?", AV329Int_postventadetallewwds_137_tfint_all_total);
          AddWhere( ! (0==AV330Int_postventadetallewwds_138_tfint_all_total_to), "INT_ALL_Total <= ?", AV330Int_postventadetallewwds_138_tfint_all_total_to);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV331Int_postventadetallewwds_139_tfint_all_tiporepuesto)), "INT_ALL_TipoRepuesto LIKE ?", lV331Int_postventadetallewwds_139_tfint_all_tiporepuesto);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel)), "INT_ALL_TipoRepuesto = ?", AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV334Int_postventadetallewwds_142_tfint_all_servicio_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV333Int_postventadetallewwds_141_tfint_all_servicio)), "INT_ALL_Servicio LIKE ?", lV333Int_postventadetallewwds_141_tfint_all_servicio);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV334Int_postventadetallewwds_142_tfint_all_servicio_sel)), "INT_ALL_Servicio = ?", AV334Int_postventadetallewwds_142_tfint_all_servicio_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV336Int_postventadetallewwds_144_tfint_all_asesor_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV335Int_postventadetallewwds_143_tfint_all_asesor)), "INT_ALL_Asesor LIKE ?", lV335Int_postventadetallewwds_143_tfint_all_asesor);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV336Int_postventadetallewwds_144_tfint_all_asesor_sel)), "INT_ALL_Asesor = ?", AV336Int_postventadetallewwds_144_tfint_all_asesor_sel);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV337Int_postventadetallewwds_145_tfint_all_mecanico)), "INT_ALL_Mecanico LIKE ?", lV337Int_postventadetallewwds_145_tfint_all_mecanico);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel)), "INT_ALL_Mecanico = ?", AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel);
+         AddTextFilter( "INT_ALL_TipoRepuesto", AV331Int_postventadetallewwds_139_tfint_all_tiporepuesto, lV331Int_postventadetallewwds_139_tfint_all_tiporepuesto, AV332Int_postventadetallewwds_140_tfint_all_tiporepuesto_sel);
+         AddTextFilter( "INT_ALL_Servicio", AV333Int_postventadetallewwds_141_tfint_all_servicio, lV333Int_postventadetallewwds_141_tfint_all_servicio, AV334Int_postventadetallewwds_142_tfint_all_servicio_sel);
+         AddTextFilter( "INT_ALL_Asesor", AV335Int_postventadetallewwds_143_tfint_all_asesor, lV335Int_postventadetallewwds_143_tfint_all_asesor, AV336Int_postventadetallewwds_144_tfint_all_asesor_sel);
+         AddTextFilter( "INT_ALL_Mecanico", AV337Int_postventadetallewwds_145_tfint_all_mecanico, lV337Int_postventadetallewwds_145_tfint_all_mecanico, AV338Int_postventadetallewwds_146_tfint_all_mecanico_sel);
          AddWhere( ! (DateTime.MinValue==AV339Int_postventadetallewwds_147_tfint_fechacreacion), "INT_FechaCreacion >= ?", AV339Int_postventadetallewwds_147_tfint_fechacreacion);
          AddWhere( ! (DateTime.MinValue==AV340Int_postventadetallewwds_148_tfint_fechacreacion_to), "INT_FechaCreacion <= ?", AV340Int_postventadetallewwds_148_tfint_fechacreacion_to);
          AddWhere( ! (DateTime.MinValue==AV341Int_postventadetallewwds_149_tfint_ot_fechacierre), "INT_OT_FechaCierre >= ?", AV341Int_postventadetallewwds_149_tfint_ot_fechacierre);
          AddWhere( ! (DateTime.MinValue==AV342Int_postventadetallewwds_150_tfint_ot_fechacierre_to), "INT_OT_FechaCierre <= ?", AV342Int_postventadetallewwds_150_tfint_ot_fechacierre_to);
          AddWhere( ! (DateTime.MinValue==AV343Int_postventadetallewwds_151_tfint_uploadfecha), "INT_UploadFecha >= ?", AV343Int_postventadetallewwds_151_tfint_uploadfecha);
          AddWhere( ! (DateTime.MinValue==AV344Int_postventadetallewwds_152_tfint_uploadfecha_to), "INT_UploadFecha <= ?", AV344Int_postventadetallewwds_152_tfint_uploadfecha_to);
-         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( AV346Int_postventadetallewwds_154_tfint_uploadhora_sel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV345Int_postventadetallewwds_153_tfint_uploadhora)), "INT_UploadHora LIKE ?", lV345Int_postventadetallewwds_153_tfint_uploadhora);
-         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( AV346Int_postventadetallewwds_154_tfint_uploadhora_sel)), "INT_UploadHora = ?", AV346Int_postventadetallewwds_154_tfint_uploadhora_sel);
+         AddTextFilter( "INT_UploadHora", AV345Int_postventadetallewwds_153_tfint_uploadhora, lV345Int_postventadetallewwds_153_tfint_uploadhora, AV346Int_postventadetallewwds_154_tfint_uploadhora_sel);
          AddDynamicFilter( AV193Int_postventadetallewwds_1_dynamicfiltersselector1 ,
                             AV194Int_postventadetallewwds_2_dynamicfiltersoperator1 ,
                             AV195Int_postventadetallewwds_3_ccsgrupoid1 ,
@@ -1226,6 +1208,17 @@ namespace GeneXus.Programs
             scmdbuf = scmdbuf + ( String.IsNullOrEmpty(scmdbuf) ? " WHERE (" : " and (" ) + sCondition + ")";
             GXv_Object3.Add(oParm);
          }
+      }
+
+      // A free-text column filter matches the start of the column, unless its _Sel value is given,
+      // which matches the column exactly.
+      private void AddTextFilter( string sColumn ,
+                                  string sValue ,
+                                  string lVValue ,
+                                  string sSel )
+      {
+         AddWhere( String.IsNullOrEmpty(StringUtil.RTrim( sSel)) && ! String.IsNullOrEmpty(StringUtil.RTrim( sValue)), sColumn + " LIKE ?", lVValue);
+         AddWhere( ! String.IsNullOrEmpty(StringUtil.RTrim( sSel)), sColumn + " = ?", sSel);
       }
 
       // Text: operator 0 begins with the value, 1 contains it.
