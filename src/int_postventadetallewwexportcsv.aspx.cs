@@ -96,7 +96,7 @@ namespace GeneXus.Programs
          {
             // The collection is 1-based, so Item(1) is the first saved filter. The same holder
             // variable is reused for slots 2 and 3 and overwritten each time.
-            AV54GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)(AV56GridState.gxTpr_Dynamicfilters.Item(1)));
+            AV54GridStateDynamicFilter = AV56GridState.gxTpr_Dynamicfilters.Item(1);
             // The selector names the field the user picked. Only the branch whose name matches
             // copies any data into this slot.
             AV31DynamicFiltersSelector1 = AV54GridStateDynamicFilter.gxTpr_Selected;
@@ -272,7 +272,7 @@ namespace GeneXus.Programs
             // Slot 2 is marked enabled before its selector is checked. An unrecognised selector
             // still leaves the slot enabled, but with no operator or value copied.
             AV38DynamicFiltersEnabled2 = true;
-            AV54GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)(AV56GridState.gxTpr_Dynamicfilters.Item(2)));
+            AV54GridStateDynamicFilter = AV56GridState.gxTpr_Dynamicfilters.Item(2);
             AV39DynamicFiltersSelector2 = AV54GridStateDynamicFilter.gxTpr_Selected;
             // This chain mirrors the slot 1 chain. Every selector handled there must also appear
             // here, writing to the slot 2 variables.
@@ -431,7 +431,7 @@ namespace GeneXus.Programs
             AV46DynamicFiltersEnabled3 = true;
             // Item(3) is the last slot read. Any filters saved beyond the third are ignored by
             // this export.
-            AV54GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)(AV56GridState.gxTpr_Dynamicfilters.Item(3)));
+            AV54GridStateDynamicFilter = AV56GridState.gxTpr_Dynamicfilters.Item(3);
             AV47DynamicFiltersSelector3 = AV54GridStateDynamicFilter.gxTpr_Selected;
             // This chain mirrors slots 1 and 2 and writes to the slot 3 variables.
             if ( StringUtil.StrCmp(AV47DynamicFiltersSelector3, "CCSGRUPOID") == 0 )
@@ -852,7 +852,7 @@ namespace GeneXus.Programs
             AV192GXV2 = 1;
             while ( AV192GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
             {
-               AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV192GXV2));
+               AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV192GXV2);
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
                   if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "tbCountry") == 0 )
@@ -865,11 +865,11 @@ namespace GeneXus.Programs
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSCodigo") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( (decimal)(A3CCSCodigo), 10, 0);
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A3CCSCodigo, 10, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Agente") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( (decimal)(A968INT_Agente), 10, 0);
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A968INT_Agente, 10, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TipoDocto") == 0 )
                   {
@@ -909,7 +909,7 @@ namespace GeneXus.Programs
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Linea") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( (decimal)(A944INT_ALL_Linea), 4, 0);
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A944INT_ALL_Linea, 4, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ALL_Codigo") == 0 )
                   {
@@ -968,7 +968,7 @@ namespace GeneXus.Programs
                      AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( StringUtil.RTrim( A994INT_UploadHora), ";", ",");
                   }
                }
-               AV192GXV2 = (int)(AV192GXV2+1);
+               AV192GXV2 = AV192GXV2 + 1;
             }
             S172 ();
             if ( returnInSub )

@@ -27,13 +27,13 @@ namespace GeneXus.Programs {
          // The column collection is indexed from 1.
          while ( AV191GXV1 <= AV16ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV191GXV1));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV191GXV1);
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
             {
                // Semicolons in display names become commas so a name never splits into two fields.
                AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( AV18ColumnsSelector_Column.gxTpr_Displayname, ";", ",");
             }
-            AV191GXV1 = (int)(AV191GXV1+1);
+            AV191GXV1 = AV191GXV1 + 1;
          }
          if ( StringUtil.Len( AV15TextFileLine) > 0 )
          {

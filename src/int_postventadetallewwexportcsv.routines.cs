@@ -158,7 +158,7 @@ namespace GeneXus.Programs {
 			AV348GXV3 = 1;
 			while ( AV348GXV3 <= AV56GridState.gxTpr_Filtervalues.Count )
 			{
-				AV57GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV56GridState.gxTpr_Filtervalues.Item(AV348GXV3));
+				AV57GridStateFilterValue = AV56GridState.gxTpr_Filtervalues.Item(AV348GXV3);
 				// Each filter name is compared exactly and case-sensitively. A name not in this
 				// chain is skipped without error. If a name appears twice, the later entry wins.
 				if ( StringUtil.StrCmp(AV57GridStateFilterValue.gxTpr_Name, "TFTBCOUNTRY") == 0 )
@@ -510,7 +510,7 @@ namespace GeneXus.Programs {
 				}
 				// The index is advanced after the whole if/else chain, so each entry is read
 				// exactly once.
-				AV348GXV3 = (int)(AV348GXV3+1);
+				AV348GXV3 = AV348GXV3 + 1;
 			}
 			// S131 runs after all filters are loaded and can depend on any of them. Its
 			// returnInSub is passed on to this routine's caller.

@@ -55,7 +55,7 @@ namespace GeneXus.Data.NTier
          command.CommandText = helper.getDynamicStatement(cursor, constraints[cursor]);
          foreach ( Object parm in parms )
          {
-            Object value = parm is DateTime ? ((DateTime)parm).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : parm is decimal ? (Object)(double)(decimal)parm : parm;
+            Object value = parm is DateTime ? ((DateTime)parm).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : parm is decimal ? (double)(decimal)parm : parm;
             command.Parameters.Add(new SqliteParameter { Value = value });
          }
          readers[cursor] = command.ExecuteReader();

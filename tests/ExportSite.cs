@@ -80,7 +80,7 @@ namespace ExportTests
             items[item.Key] = item.Value;
          }
          SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", items, new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-         ((IHttpHandler)new GeneXus.Programs.int_postventadetallewwexportcsv()).ProcessRequest(context);
+         new GeneXus.Programs.int_postventadetallewwexportcsv().ProcessRequest(context);
          return () => {
             context.Response.Flush();
             return new Response { Headers = request.Headers, Body = Encoding.UTF8.GetString(request.Body.ToArray()) };

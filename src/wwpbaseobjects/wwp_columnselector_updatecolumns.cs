@@ -28,7 +28,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
                AV11Column.gxTpr_Isvisible = AV10Saved.gxTpr_Isvisible;
                AV8Result.gxTpr_Columns.Add(AV11Column);
             }
-            AV9i = (int)(AV9i+1);
+            AV9i = AV9i + 1;
          }
          AV9i = 1;
          while ( AV9i <= aP1_ColumnsSelector.gxTpr_Columns.Count )
@@ -38,13 +38,13 @@ namespace GeneXus.Programs.wwpbaseobjects {
             {
                AV8Result.gxTpr_Columns.Add(AV11Column);
             }
-            AV9i = (int)(AV9i+1);
+            AV9i = AV9i + 1;
          }
          AV9i = 1;
          while ( AV9i <= AV8Result.gxTpr_Columns.Count )
          {
             AV8Result.gxTpr_Columns.Item(AV9i).gxTpr_Order = (short)(AV9i);
-            AV9i = (int)(AV9i+1);
+            AV9i = AV9i + 1;
          }
          aP1_ColumnsSelector = AV8Result;
       }
@@ -60,7 +60,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
             {
                return aP0_ColumnsSelector.gxTpr_Columns.Item(AV12j) ;
             }
-            AV12j = (int)(AV12j+1);
+            AV12j = AV12j + 1;
          }
          return null ;
       }
