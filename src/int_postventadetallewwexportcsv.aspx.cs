@@ -1502,7 +1502,6 @@ namespace GeneXus.Programs
       private string scmdbuf ;
       private string A1tbCountry ;
       private string A2CCSGrupoID ;
-      private string GXt_char2 ;
       private string AV12Filename ;
       private string AV13ErrorMessage ;
       private string AV15TextFileLine ;

@@ -439,8 +439,6 @@ namespace GeneXus.Programs {
          AV28HttpResponse = new GxHttpResponse(context);
          AV13ErrorMessage = "";
          AV21UserCustomValue = "";
-         // Scratch string reused by later steps. It holds nothing between them.
-         GXt_char2 = "";
          // A second column selector, kept as its own instance so it can be filled without changing
          // AV16ColumnsSelector.
          AV17ColumnsSelectorAux = new wwpbaseobjects.SdtWWPColumnsSelector(context);

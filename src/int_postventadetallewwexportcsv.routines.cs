@@ -115,13 +115,9 @@ namespace GeneXus.Programs {
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "INT_OT_FechaCierre",  "",  "Fecha Cierre",  true,  "");
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "INT_UploadFecha",  "",  "Fecha Carga",  true,  "");
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "INT_UploadHora",  "",  "Hora Carga",  true,  "");
-			// The GXt_char2 temporary exists because an out argument cannot be a property. It is
-			// copied back into AV21UserCustomValue straight after the call.
-			GXt_char2 = AV21UserCustomValue;
 			// The state key must match the one the grid uses when it saves its column choices. If
 			// the two keys differ, the saved layout is silently ignored.
-			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute( "INT_POSTVENTADETALLEWWColumnsSelector", out  GXt_char2) ;
-			AV21UserCustomValue = GXt_char2;
+			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute( "INT_POSTVENTADETALLEWWColumnsSelector", out  AV21UserCustomValue) ;
 			// The value is right-trimmed first, so a saved state made only of spaces counts as
 			// empty and the default all-visible layout is kept.
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) )
