@@ -1189,7 +1189,7 @@ namespace GeneXus.Programs
                                AV290Int_postventadetallewwds_98_int_uploadhora3 ,
                                lV290Int_postventadetallewwds_98_int_uploadhora3);
          }
-         if ( ( AV29OrderedBy >= 1 ) && ( AV29OrderedBy <= 28 ) )
+         if ( ( AV29OrderedBy >= 1 ) && ( AV29OrderedBy <= GXOrderColumns.Length ) )
          {
             scmdbuf = scmdbuf + " ORDER BY " + GXOrderColumns[AV29OrderedBy-1] + ( AV30OrderedDsc ? " DESC" : "");
          }
